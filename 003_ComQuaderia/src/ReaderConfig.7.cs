@@ -3,7 +3,6 @@ using Android.Runtime;
 using System.Collections.Generic;
 
 namespace Com.Quaderia {
-	[global::Android.Runtime.Register ("com/quaderia/ReaderConfig", DoNotGenerateAcw=true)]
 	public partial class ReaderConfig : global::Java.Lang.Object {
 
 
@@ -48,9 +47,6 @@ namespace Com.Quaderia {
 			return __retval;
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderGPIParam_Ljava_lang_String_Lcom_quaderia_Enumeration_eGPI_Lcom_quaderia_Enumeration_eTriggerStart_Lcom_quaderia_Enumeration_eTriggerCode_Lcom_quaderia_Enumeration_eTriggerStop_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_;
-#pragma warning restore 0169
 		/// <summary>
 		/// Builds the delegate that Java invokes when a managed subclass overrides
 		/// SetReaderGPIParam; it is created lazily once and cached so the marshaller is not rebuilt
@@ -130,9 +126,6 @@ namespace Com.Quaderia {
 			return __retval;
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderGPOState_Ljava_lang_String_Ljava_util_HashMap_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderGPOState_Ljava_lang_String_Ljava_util_HashMap_Handler ()
 		{
 			if (cb_SetReaderGPOState_Ljava_lang_String_Ljava_util_HashMap_ == null)
@@ -181,9 +174,6 @@ namespace Com.Quaderia {
 			return __retval;
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderMacParam_Ljava_lang_String_Ljava_lang_String_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderMacParam_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_SetReaderMacParam_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -227,9 +217,6 @@ namespace Com.Quaderia {
 			}
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderNetworkPortParam_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderNetworkPortParam_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_SetReaderNetworkPortParam_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -282,9 +269,6 @@ namespace Com.Quaderia {
 			}
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderRF_Ljava_lang_String_Lcom_quaderia_Enumeration_eRF_Range_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderRF_Ljava_lang_String_Lcom_quaderia_Enumeration_eRF_Range_Handler ()
 		{
 			if (cb_SetReaderRF_Ljava_lang_String_Lcom_quaderia_Enumeration_eRF_Range_ == null)
@@ -330,9 +314,6 @@ namespace Com.Quaderia {
 			return __retval;
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderRestoreFactory_Ljava_lang_String_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderRestoreFactory_Ljava_lang_String_Handler ()
 		{
 			if (cb_SetReaderRestoreFactory_Ljava_lang_String_ == null)
@@ -374,9 +355,6 @@ namespace Com.Quaderia {
 			}
 		}
 
-#pragma warning disable 0169
-		static Delegate? cb_SetReaderSelfCheck_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_;
-#pragma warning restore 0169
 		static Delegate GetSetReaderSelfCheck_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Handler ()
 		{
 			if (cb_SetReaderSelfCheck_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_ == null)

@@ -23,25 +23,6 @@ namespace Com.Quaderia {
 			return __ret;
 		}
 
-		/// <summary>
-		/// The delegate is held in a static field so it stays rooted; Java keeps a native pointer
-		/// to it, and a collected delegate would leave that pointer dangling.
-		/// </summary>
-		static Delegate? cb_GetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_;
-#pragma warning disable 0169
-		/// <summary>
-		/// Named in the Register attribute below as the connector, so renaming this method breaks
-		/// the Java-to-managed link.
-		/// </summary>
-		static Delegate GetGetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_Handler ()
-		{
-			// Created lazily and only once, so every later lookup returns the same delegate
-			// instance.
-			if (cb_GetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_ is null)
-				cb_GetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, int, IntPtr, IntPtr, int, IntPtr, int>) GetGetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_Handler);
-			return cb_GetEPC_G2V2_MatchTID_Ljava_lang_String_IILcom_quaderia_Models_G2V2AuthenticateModel_Ljava_lang_String_ILjava_lang_String_;
-		}
-#pragma warning restore 0169
 
 		/// <summary>
 		/// The JNI signature string must match the Java method exactly, including argument order

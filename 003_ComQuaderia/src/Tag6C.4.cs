@@ -7,7 +7,6 @@ namespace Com.Quaderia
     /// <summary>
     /// C# Wrapper for com.quaderia.Tag6C
     /// </summary>
-    [Android.Runtime.RegisterAttribute("com/quaderia/Tag6C", DoNotGenerateAcw = true)]
     public partial class Tag6C : Java.Lang.Object
     {
         /// <summary>

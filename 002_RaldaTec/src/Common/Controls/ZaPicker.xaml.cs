@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms.Svg;
 using Rg.Plugins.Popup.Services;
 using System;
-using RaldaTec.Common.Converters;
 
 namespace RaldaTec.Common.Controls
 {

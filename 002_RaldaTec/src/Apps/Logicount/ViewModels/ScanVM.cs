@@ -14,11 +14,9 @@ using RaldaTec.Common.Models;
 using RaldaTec.Common.Settings;
 
 using RaldaTec.Common.WebAPI;
-using RaldaTec.Common.WebAPI.Models;
 using RaldaTec.Common.WebAPI.DataObjects.Logicount;
 
 using RaldaTec.Common.Controls;
-using RaldaTec.Common.Controls.UWP;
 
 using RaldaTec.Apps.Logicount.Models;
 using RaldaTec.Apps.Logicount.Views;

@@ -8,7 +8,6 @@ using RaldaTec.Common.Settings;
 using RaldaTec.Common.Controls;
 using RaldaTec.Apps.Logicount.Views;
 
-using RaldaTec.Common.Controls.UWP;
 
 using RaldaTec.Common.WebAPI;
 

@@ -9,7 +9,6 @@ using RaldaTec.Common.WebAPI;
 using RaldaTec.Common.WebAPI.DataObjects.Logicount;
 using RaldaTec.Apps.Logicount.Views;
 using RaldaTec.Common.Controls;
-using RaldaTec.Common.Controls.UWP;
 
 using RaldaTec.Common.Settings;
 

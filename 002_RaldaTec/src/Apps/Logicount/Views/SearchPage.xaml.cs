@@ -1,6 +1,5 @@
 #region Using Directives
 
-using RaldaTec.Apps.Logicount.Manager;
 using RaldaTec.Apps.Logicount.ViewModels;
 using System;
 using RaldaTec.Common.Settings;

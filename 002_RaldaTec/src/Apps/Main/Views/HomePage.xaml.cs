@@ -1,5 +1,4 @@
 using RaldaTec.Apps.Main.Models;
-using RaldaTec.Apps.Main.Services;
 using RaldaTec.Apps.Main.ViewModels;
 using RaldaTec.Common.Models;
 using RaldaTec.Common.Settings;

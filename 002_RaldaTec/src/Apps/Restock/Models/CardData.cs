@@ -1,7 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using RaldaTec.Common.Settings.Constants;
+using static RaldaTec.Common.Settings.Constants;
 using RaldaTec.Common.WebAPI;
 using RaldaTec.Common.WebAPI.DataObjects;
 using RaldaTec.Common.WebAPI.DataObjects.Restock;

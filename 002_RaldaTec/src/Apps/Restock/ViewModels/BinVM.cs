@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using RaldaTec.Apps.Restock.Models;
 using RaldaTec.Apps.Restock.Views;
 using RaldaTec.Common.Models;
 using RaldaTec.Common.Settings;

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Rg.Plugins.Popup.Services;
+using WebApi;
+using Xamarin.Forms;
+using Platform = Xamarin.Forms.Platform.Android.Platform;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RaldaTec.Tests
+{
+    /// <summary>
+    /// Starts the app as example/ does (MainActivity on the stand-in Android, its main thread on a
+    /// thread of its own) against the stand-in server in this process, and drives it as a user would.
+    /// </summary>
+    public static class TestApp
+    {
+        static readonly string dataRoot = Path.Combine(Path.GetTempPath(), "raldatec-tests-" + Environment.ProcessId);
+        static Microsoft.AspNetCore.Builder.WebApplication server;
+
+        static TestApp()
+        {
+            new Thread(Android.OS.Looper.MainLooper.Loop) { IsBackground = true }.Start();
+        }
+
+        public static ServerState Server => StandInServer.State;
+
+        /// <summary>A fresh server state, the app's data cleared unless kept, then the app launched.</summary>
+        public static async Task Launch(bool keepData = false)
+        {
+            await OnMain(() => { foreach (var popup in PopupNavigation.Instance.PopupStack) PopupNavigation.Instance.RemovePageAsync(popup); });
+            if (server != null) await server.StopAsync();
+            server = StandInServer.Start("http://127.0.0.1:0");
+            Server.DeviceDelayMs = 0;
+            if (!keepData && Directory.Exists(dataRoot)) Directory.Delete(dataRoot, true);
+            Environment.SetEnvironmentVariable("RALDATEC_DATA", dataRoot);
+            Xamarin.Essentials.Preferences.Set("server_address", StandInServer.Address);
+            await Android.App.Application.Launch(typeof(Droid.MainActivity).Assembly);
+        }
+
+        public static Task<T> OnMain<T>(Func<T> func)
+        {
+            var done = new TaskCompletionSource<T>();
+            Android.OS.Looper.MainLooper.Post(() =>
+            {
+                try { done.SetResult(func()); }
+                catch (Exception e) { done.SetException(e); }
+            });
+            return done.Task;
+        }
+
+        public static Task OnMain(Action action) => OnMain(() => { action(); return true; });
+
+        /// <summary>Polls on the main thread until the probe answers non-null (or true).</summary>
+        public static async Task<T> WaitFor<T>(Func<T> probe, string what, int timeoutMs = 15000)
+        {
+            for (var waited = 0; ; waited += 50)
+            {
+                var value = await OnMain(probe);
+                if (value != null && !(value is bool b && !b)) return value;
+                if (waited > timeoutMs) throw new TimeoutException("Waited for " + what + "; on screen:\n" + await Screen());
+                await Task.Delay(50);
+            }
+        }
+
+        public static Task<string> Screen() => OnMain(() => Platform.CurrentPage == null ? "(nothing)" : Platform.Describe(Platform.CurrentPage));
+
+        /// <summary>The page on screen once it is of type T.</summary>
+        public static Task<T> Showing<T>() where T : Page => WaitFor(() => Platform.CurrentPage as T, typeof(T).Name);
+
+        static T Visible<T>(Func<T, bool> match) where T : Element =>
+            Platform.CurrentPage == null ? null : Platform.VisibleElements(Platform.CurrentPage).OfType<T>().FirstOrDefault(match);
+
+        /// <summary>Waits for a visible element of the page on screen.</summary>
+        public static Task<T> Find<T>(Func<T, bool> match, string what) where T : Element => WaitFor(() => Visible(match), what);
+
+        public static async Task Click(string text)
+        {
+            var button = await Find<Button>(b => b.Text == text && b.IsEnabled, "button " + text);
+            await OnMain(() => button.SendClicked());
+        }
+
+        public static async Task Tap(View view)
+        {
+            await OnMain(() =>
+            {
+                for (Element e = view; e != null; e = e.Parent)
+                    if (e is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap) { tap.SendTapped(v); return; }
+                throw new InvalidOperationException("Nothing to tap");
+            });
+        }
+
+        /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>
+        public static async Task Type(string name, string text)
+        {
+            await WaitFor(() => Platform.CurrentPage?.FindByName<Element>(name), name);
+            await OnMain(() =>
+            {
+                var element = Platform.CurrentPage.FindByName<Element>(name);
+                (element as Entry ?? Platform.VisibleElements(element).OfType<Entry>().First()).Text = text;
+            });
+        }
+    }
+}
