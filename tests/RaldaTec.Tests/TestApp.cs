@@ -93,6 +93,25 @@ namespace RaldaTec.Tests
             });
         }
 
+        /// <summary>Signs in on the login page as a user does.</summary>
+        public static async Task SignIn(string user, string password, bool remember = false)
+        {
+            await Showing<RaldaTec.Apps.Main.Views.LoginPage>();
+            await Type("Entry_username", user);
+            await Type("Entry_password", password);
+            if (remember) await Tap(await Find<Label>(l => l.Text == Common.Settings.TextFields.Main_Login_Label_rememberMe, "remember me"));
+            await Click(Common.Settings.TextFields.Main_Login_Button_login);
+        }
+
+        /// <summary>Opens the side menu from the home page and taps one of its items.</summary>
+        public static async Task Menu(string item)
+        {
+            var home = await Showing<RaldaTec.Apps.Main.Views.HomePage>();
+            await OnMain(() => home.FindByName<ImageButton>("ImageButton_menu").SendClicked());
+            await Showing<RaldaTec.Apps.Main.Views.MenuPopup>();
+            await Tap(await Find<Label>(l => l.Text == item, item));
+        }
+
         /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>
         public static async Task Type(string name, string text)
         {

@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading.Tasks;
 using RaldaTec.Common.Models;
 using RaldaTec.Common.WebAPI.DataObjects;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace RaldaTec.Common.WebAPI
@@ -22,6 +23,11 @@ namespace RaldaTec.Common.WebAPI
         private static readonly HttpClient _client;
         internal static JsonSerializerSettings JsonSettings;
         internal static string Token { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The server's address: the device setting "server_address", else the shipped address.
+        /// </summary>
+        private static string Server => Preferences.Get("server_address", "https://www.vendor.example");
 
         /// <summary>
         /// Setup failures are only logged, which would leave _client null and make every later
@@ -58,7 +64,7 @@ namespace RaldaTec.Common.WebAPI
         {
             try
             {
-                var uri = "https://www.vendor.example/MobileWebAPI/api/1.0/" + uri_suffix;
+                var uri = Server + "/MobileWebAPI/api/1.0/" + uri_suffix;
                 _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
                 return await _client.GetAsync(uri).ConfigureAwait(false);
             }
@@ -77,7 +83,7 @@ namespace RaldaTec.Common.WebAPI
         {
             try
             {
-                var uri = "https://www.vendor.example/MobileWebAPI/api/1.0/" + uri_suffix;
+                var uri = Server + "/MobileWebAPI/api/1.0/" + uri_suffix;
                 _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
                 var content = new StringContent(json, Encoding.UTF8, "application/json");
                 return await _client.PostAsync(uri, content).ConfigureAwait(false);
@@ -97,7 +103,7 @@ namespace RaldaTec.Common.WebAPI
         {
             try
             {
-                var uri = "https://www.vendor.example/MobileWebAPI/api/1.0/" + uri_suffix;
+                var uri = Server + "/MobileWebAPI/api/1.0/" + uri_suffix;
                 _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
                 return await _client.DeleteAsync(uri).ConfigureAwait(false);
             }
@@ -231,7 +237,7 @@ namespace RaldaTec.Common.WebAPI
                     UID = DependencyService.Get<IDeviceModel>().DeviceID
                 }), Encoding.UTF8, "application/json");
                 // This endpoint uses a different path and version from the data calls above.
-                var uri = "https://www.vendor.example/MobileWebAPI/2.0/users/authenticate";
+                var uri = Server + "/MobileWebAPI/2.0/users/authenticate";
                 var response = await _client.PostAsync(uri, stringContent).ConfigureAwait(false);
                 var result = new AuthenticateResponse();
 

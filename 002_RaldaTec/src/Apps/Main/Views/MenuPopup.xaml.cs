@@ -49,12 +49,12 @@ namespace RaldaTec.Apps.Main.Views
                         case Constants.MenuItems.SETTINGS:
                             break;
                         case Constants.MenuItems.READER:
-                            // Navigation here belongs to the popup page itself, and the push is
-                            // not awaited.
-                            Navigation.PushAsync(new SelectReaderPage());
+                            // The page goes on the main page's stack: a popup is not in it, so
+                            // its own Navigation opens nothing. The push is not awaited.
+                            Application.Current.MainPage.Navigation.PushAsync(new SelectReaderPage());
                             break;
                         case Constants.MenuItems.ABOUT:
-                            Navigation.PushAsync(new AboutPage());
+                            Application.Current.MainPage.Navigation.PushAsync(new AboutPage());
                             break;
                         case Constants.MenuItems.LOGOUT:
                             // Replacing MainPage resets the whole navigation stack to the login

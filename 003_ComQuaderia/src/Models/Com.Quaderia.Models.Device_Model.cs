@@ -1,0 +1,17 @@
+// Stand-in for the binding generator's output for com.quaderia.Models.Device_Model (absent from the first commit): the bound
+// class with no member any caller uses.
+using System;
+using Android.Runtime;
+
+namespace Com.Quaderia.Models {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.quaderia.Models']/class[@name='Device_Model']"
+	[global::Android.Runtime.Register ("com/quaderia/Models/Device_Model", DoNotGenerateAcw=true)]
+	public partial class Device_Model : global::Java.Lang.Object {
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref => JNIEnv.FindClass ("com/quaderia/Models/Device_Model", ref java_class_handle);
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override global::System.Type ThresholdType => typeof (Device_Model);
+		protected Device_Model (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
