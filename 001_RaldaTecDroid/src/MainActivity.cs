@@ -21,6 +21,7 @@ namespace RaldaTec.Droid
             // Platform services that the shared code takes from DependencyService.
             DependencyService.Register<IDeviceModel, AndroidDevice>();
             DependencyService.Register<IZebraReaderModel, ZebraReader>();
+            DependencyService.Register<IJalviNoModel, JalviNo>();
 
             LoadApplication( new App() );
 

@@ -112,6 +112,25 @@ namespace RaldaTec.Tests
             await Tap(await Find<Label>(l => l.Text == item, item));
         }
 
+        /// <summary>Taps a ZaPicker of the page and chooses the item shown with that text in its dropdown.</summary>
+        public static async Task Pick(string picker, string item)
+        {
+            var view = await WaitFor(() => Platform.CurrentPage?.FindByName<View>(picker), picker);
+            await Tap(await OnMain(() => Platform.VisibleElements(view).OfType<StackLayout>().Last(l => l.GestureRecognizers.Count > 0)));
+            var dropdown = await Showing<Common.Controls.ZaPickerDropdown>();
+            var list = dropdown.FindByName<CollectionView>("Collection_items");
+            var choice = await WaitFor(() => list.ItemsSource?.Cast<object>().FirstOrDefault(o => Common.Controls.ObjectToStringConverter.GetString(o, "Name") == item), item);
+            await OnMain(() => list.SelectedItem = choice);
+        }
+
+        /// <summary>Writes the reader data file (paired readers, tags in the field) that the reader stand-ins read.</summary>
+        public static void Devices(string json)
+        {
+            var path = Path.Combine(Path.GetTempPath(), "raldatec-devices-" + Environment.ProcessId + ".json");
+            File.WriteAllText(path, json);
+            Environment.SetEnvironmentVariable("RALDATEC_DEVICES", path);
+        }
+
         /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>
         public static async Task Type(string name, string text)
         {

@@ -48,15 +48,15 @@ namespace RaldaTec.Droid.Models
                     return ( BEEP_VOLUME ) Preferences.Get( "beeper_volume_valvaVio", -1 );
                 }
                 catch ( System.Exception ) { }
-                return BEEP_VOLUME.NOT_SET;
+                return BEEP_VOLUME.UNDEFINED;
             }
             set
             {
                 try
                 {
-                    // Only OFF and MAX are applied and saved; other levels, or any change while
+                    // Only OFF and ON are applied and saved; other levels, or any change while
                     // disconnected, are dropped.
-                    if ( !IsConnected || value != BEEP_VOLUME.OFF && value != BEEP_VOLUME.MAX )
+                    if ( !IsConnected || value != BEEP_VOLUME.OFF && value != BEEP_VOLUME.ON )
                         return;
 
                     // Not awaited, so the preference is stored even if the reader call later
@@ -295,7 +295,7 @@ namespace RaldaTec.Droid.Models
                     {
                         QuadeRiaer.SetBeep( HostName, 0 );
                     }
-                    else if ( volume == BEEP_VOLUME.MAX )
+                    else if ( volume == BEEP_VOLUME.ON )
                     {
                         QuadeRiaer.SetBeep( HostName, 1 );
                     }

@@ -42,7 +42,7 @@ namespace Java.Lang
         }
 
         /// <summary>The generated constructor body for a bound class: new Java object of cls through &lt;init&gt;sig.</summary>
-        internal unsafe void Create(IntPtr cls, ref IntPtr ctor, string sig, params JValue[] args)
+        internal void Create(IntPtr cls, ref IntPtr ctor, string sig, params JValue[] args)
         {
             if (ctor == IntPtr.Zero) ctor = JNIEnv.GetMethodID(cls, "<init>", sig);
             SetHandle(JNIEnv.StartCreateInstance(cls, ctor, args), JniHandleOwnership.TransferLocalRef);

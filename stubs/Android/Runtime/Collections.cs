@@ -52,7 +52,12 @@ namespace Android.Runtime
             var locals = new List<IntPtr>();
             try
             {
-                var jv = args.Select(a => a is int i ? new JValue(i) : new JValue(Keep(locals, ToLocalJniHandle(a)))).ToArray();
+                var jv = new JValue[args.Length];
+                for (int i = 0, k = 1; i < jv.Length; i++, k++)
+                {
+                    jv[i] = sig[k] == 'I' ? new JValue((int)args[i]) : new JValue(Keep(locals, ToLocalJniHandle(args[i])));
+                    if (sig[k] == 'L') k = sig.IndexOf(';', k);
+                }
                 if (result == typeof(int)) return JNIEnv.CallIntMethod(self, id, jv);
                 if (result == typeof(bool)) return JNIEnv.CallBooleanMethod(self, id, jv);
                 if (result == typeof(void)) { JNIEnv.CallVoidMethod(self, id, jv); return null; }

@@ -42,7 +42,7 @@ namespace Java.Interop
         sealed class Ref { public object Target; public bool Global; }
         sealed class Member { public JClass Class; public string Name, Sig; public bool Static, Field; public int Argc; }
 
-        static readonly object gate = new object();
+        static readonly object gate = new object(), classGate = new object();
         static readonly Dictionary<IntPtr, Ref> refs = new Dictionary<IntPtr, Ref>();
         static long nextRef = 0x10000;
         static readonly List<Member> members = new List<Member>();
@@ -81,7 +81,7 @@ namespace Java.Interop
         }
         /// <summary>Live references (local, global): lets a test see that calls free what they make.</summary>
         public static (int Local, int Global) LiveRefs { get { lock (gate) { int l = refs.Values.Count(r => !r.Global); return (l, refs.Count - l); } } }
-        internal static IntPtr TakeLocal(IntPtr h, out object o) { o = Target(h); DeleteRef(h, false); return h; }
+        static object TakeLocal(IntPtr h) { var o = Target(h); DeleteRef(h, false); return o; }
 
         // ---- managed peers
         internal static bool IsManagedType(Type t) => managedTypes.GetOrAdd(t, x => !(x.GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw ?? false));
@@ -132,35 +132,32 @@ namespace Java.Interop
 
         static Type JavaSideType(string name)
         {
-            lock (gate)
+            lock (classGate)
             {
                 if (javaSide == null)
                 {
                     javaSide = new Dictionary<string, Type>();
-                    AppDomain.CurrentDomain.AssemblyLoad += (s, e) => { if (UsesJava(e.LoadedAssembly)) lock (gate) Scan(e.LoadedAssembly); };
+                    AppDomain.CurrentDomain.AssemblyLoad += (s, e) => { if (UsesJava(e.LoadedAssembly)) lock (classGate) Scan(e.LoadedAssembly); };
                     foreach (var a in AppDomain.CurrentDomain.GetAssemblies()) if (!a.IsDynamic && UsesJava(a)) Scan(a);
                 }
-                if (javaSide.TryGetValue(name, out var t)) return t;
-                if (probed) return null;
+                if (javaSide.TryGetValue(name, out var t) || probed) return t;
                 probed = true;
-            }
-            // The Java side's classes are "on the class path": the assemblies beside the app that use this runtime.
-            foreach (var path in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
-            {
-                try
-                {
-                    bool uses;
-                    using (var pe = new PEReader(File.OpenRead(path)))
+                // The Java side's classes are "on the class path": the assemblies beside the app that use this runtime.
+                foreach (var path in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                    try
                     {
-                        if (!pe.HasMetadata) continue;
-                        var md = pe.GetMetadataReader();
-                        uses = md.AssemblyReferences.Any(r => md.GetString(md.GetAssemblyReference(r).Name) == "Mono.Android");
+                        bool uses;
+                        using (var pe = new PEReader(File.OpenRead(path)))
+                        {
+                            if (!pe.HasMetadata) continue;
+                            var md = pe.GetMetadataReader();
+                            uses = md.AssemblyReferences.Any(r => md.GetString(md.GetAssemblyReference(r).Name) == "Mono.Android");
+                        }
+                        if (uses) Assembly.Load(AssemblyName.GetAssemblyName(path));
                     }
-                    if (uses) Assembly.Load(AssemblyName.GetAssemblyName(path));
-                }
-                catch (Exception) { }
+                    catch (Exception) { }
+                return javaSide.TryGetValue(name, out t) ? t : null;
             }
-            lock (gate) return javaSide.TryGetValue(name, out var t2) ? t2 : null;
         }
 
         static readonly Dictionary<char, Type> prims = new Dictionary<char, Type> { ['Z'] = typeof(bool), ['B'] = typeof(byte), ['C'] = typeof(char), ['S'] = typeof(short), ['I'] = typeof(int), ['J'] = typeof(long), ['F'] = typeof(float), ['D'] = typeof(double) };
@@ -380,7 +377,7 @@ namespace Java.Interop
                     for (int i = 2; i < a.Length; i++) a[i] = Raw(ps[i].ParameterType, args[i - 2]);
                     try { r = d.DynamicInvoke(a); }
                     catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-                    if (r is IntPtr h && impl.GetCustomAttribute<RegisterAttribute>(false).Signature.EndsWith(";")) { TakeLocal(h, out var o); return o; }
+                    if (r is IntPtr h && impl.GetCustomAttribute<RegisterAttribute>(false).Signature.EndsWith(";")) return TakeLocal(h);
                     return r;
                 }
                 var ips = impl.GetParameters();
