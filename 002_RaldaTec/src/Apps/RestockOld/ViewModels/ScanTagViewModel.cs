@@ -212,7 +212,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                         {
                             CurrentRestockingCard = new DPRestockingCard();
                             InitPages();
-                            RestockTagTabbedPage.SetChildrenOrder(true);
+                            RestockTagTabbedPage.SetChildrenOrder(true, false);
                             await Navigation.PushAsync(RestockTagTabbedPage);
                             // The reply "1" lifts the printed-only limit; any other reply or
                             // status keeps the card limited to printed labels.

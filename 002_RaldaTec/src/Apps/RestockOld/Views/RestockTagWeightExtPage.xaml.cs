@@ -1,5 +1,4 @@
 using RaldaTec.Apps.RestockOld.ViewModels;
-using RaldaTec.Utils;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
