@@ -55,7 +55,7 @@ namespace Xamarin.Forms.Platform.Android
 
         internal static void Start(Application application)
         {
-            application.PageAppearing += (s, page) => ScreenChanged();
+            application.PageAppearing += (s, page) => { Follow(page); ScreenChanged(); };
             application.PropertyChanged += (s, e) =>
             {
                 if (e.PropertyName == nameof(Application.MainPage)) SetMainPage(application.MainPage);
@@ -71,6 +71,28 @@ namespace Xamarin.Forms.Platform.Android
             mainPage = page;
             page?.SendAppearing();
             ScreenChanged();
+        }
+
+        static readonly ConditionalWeakTable<Page, object> followed = new ConditionalWeakTable<Page, object>();
+
+        /// <summary>
+        /// Appearing and disappearing of the pages a navigation or tabbed page shows, as Android's page
+        /// renderers send them when they are attached and detached.
+        /// </summary>
+        static void Follow(Page page)
+        {
+            if (followed.TryGetValue(page, out _)) return;
+            followed.Add(page, null);
+            if (page is NavigationPage nav)
+            {
+                nav.Pushed += (s, e) => { nav.Navigation.NavigationStack.Reverse().Skip(1).FirstOrDefault()?.SendDisappearing(); e.Page.SendAppearing(); };
+                nav.Popped += (s, e) => { e.Page.SendDisappearing(); nav.CurrentPage?.SendAppearing(); };
+            }
+            else if (page is MultiPage<Page> tabs)
+            {
+                var shown = tabs.CurrentPage;
+                tabs.CurrentPageChanged += (s, e) => { shown?.SendDisappearing(); shown = tabs.CurrentPage; shown?.SendAppearing(); };
+            }
         }
 
         /// <summary>The page the user sees: the top popup, else the main page's current page.</summary>
