@@ -39,6 +39,16 @@ namespace RaldaTec.Tests
             Environment.SetEnvironmentVariable("RALDATEC_DATA", dataRoot);
             Xamarin.Essentials.Preferences.Set("server_address", StandInServer.Address);
             await Android.App.Application.Launch(typeof(Droid.MainActivity).Assembly);
+            if (DependencyService.Get<Common.Models.IJalviNoModel>() == null)
+                DependencyService.RegisterSingleton(System.Reflection.DispatchProxy.Create<Common.Models.IJalviNoModel, NoValvavio>());
+        }
+
+        /// <summary>The other reader brand until its issue registers JalviNo: no reader of it paired.</summary>
+        public class NoValvavio : System.Reflection.DispatchProxy
+        {
+            protected override object Invoke(System.Reflection.MethodInfo method, object[] args) =>
+                method.ReturnType == typeof(System.Collections.Generic.List<string>) ? new System.Collections.Generic.List<string>()
+                : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
         }
 
         public static Task<T> OnMain<T>(Func<T> func)
@@ -110,6 +120,47 @@ namespace RaldaTec.Tests
             await OnMain(() => home.FindByName<ImageButton>("ImageButton_menu").SendClicked());
             await Showing<RaldaTec.Apps.Main.Views.MenuPopup>();
             await Tap(await Find<Label>(l => l.Text == item, item));
+        }
+
+        public const string ZebraReader = "RFD850021041523023444";
+        static readonly string devices = dataRoot + "-devices.json";
+
+        /// <summary>Writes the reader data file: one paired Zebra reader with these tags in its field.</summary>
+        public static void Field(params string[] tags)
+        {
+            Environment.SetEnvironmentVariable("RALDATEC_DEVICES", devices);
+            File.WriteAllText(devices, System.Text.Json.JsonSerializer.Serialize(new
+            {
+                readers = new[] { new { name = ZebraReader, brand = "zebra", serial = "21041523023444", battery = 64 } },
+                tags = tags.Select(t => new { epc = t, rssi = -52 })
+            }));
+        }
+
+        /// <summary>A fresh reader whose data file holds these tags; the app reconnects it as its last reader.</summary>
+        public static void LastReader(params string[] tags)
+        {
+            ZebraSdk.ZebraHandheld.Reset();
+            Field(tags);
+            Xamarin.Essentials.Preferences.Set("last_reader_name", ZebraReader);
+        }
+
+        /// <summary>A press and release of the reader's trigger, as a finger does.</summary>
+        public static async Task Trigger()
+        {
+            ZebraSdk.ZebraHandheld.PressTrigger(true);
+            await Task.Delay(300);
+            ZebraSdk.ZebraHandheld.PressTrigger(false);
+        }
+
+        /// <summary>Opens the picker of that name on the page once it has items and chooses the item shown as text.</summary>
+        public static async Task Pick(string picker, string text)
+        {
+            var view = await WaitFor(() => Platform.CurrentPage?.FindByName<Common.Controls.ZaPicker>(picker) is var p && p?.ItemsSource?.Count > 0 ? p : null, picker);
+            await OnMain(() => Platform.VisibleElements(view).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                .GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view));
+            var item = await Find<Label>(l => l.Text == text && l.Parent?.Parent is CollectionView, text);
+            await OnMain(() => ((CollectionView)item.Parent.Parent).SelectedItem = item.BindingContext);
+            await WaitFor(() => !(Platform.CurrentPage is Rg.Plugins.Popup.Pages.PopupPage), "the picker to close");
         }
 
         /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>

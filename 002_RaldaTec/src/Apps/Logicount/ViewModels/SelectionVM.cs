@@ -92,8 +92,9 @@ namespace RaldaTec.Apps.Logicount.ViewModels
             } 
             else
             {
-                // Not awaited, so CurrentScan may still be null when this returns; pressing the
-                // trigger retries the request.
+                // The last count is dropped first and the request is not awaited, so CurrentScan
+                // may still be null when this returns; pressing the trigger retries the request.
+                CurrentScan = null;
                 SetScan();
             }
 
