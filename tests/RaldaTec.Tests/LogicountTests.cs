@@ -165,6 +165,32 @@ namespace RaldaTec.Tests
             Assert.IsType<SelectionPage>(Application.Current.MainPage.Navigation.NavigationStack.Last());
         }
 
+        /// <summary>Runs a search with the options set on a fresh options page and returns the catalogs it lists.</summary>
+        static async Task<string[]> Search(SelectionPage selection, Func<SearchOptionsPage, Task> options)
+        {
+            var nav = Application.Current.MainPage.Navigation;
+            while (await TestApp.OnMain(() => nav.NavigationStack.Last() != selection)) await await TestApp.OnMain(() => nav.PopAsync());
+            await TestApp.Tap(selection.FindByName<View>("Frame_search"));
+            await options(await TestApp.Showing<SearchOptionsPage>());
+            await TestApp.Click("NEXT");
+            await TestApp.Showing<SearchPage>();
+            await TestApp.Trigger();
+            await Task.Delay(500);
+            await TestApp.Click("VIEW RESULTS");
+            await TestApp.Showing<ResultsPage>();
+            return await Listed();
+        }
+
+        [Fact]
+        public async Task SearchByCatalogAndByTagId()
+        {
+            var selection = await Open(new[] { A01, A03, B01, Unknown });
+            Assert.Equal(new[] { "CAT-300" }, await Search(selection, _ => TestApp.Pick("Picker_catalog", "CAT-300")));
+            Assert.Equal(new[] { "CAT-400" }, await Search(selection, _ => TestApp.Type("Entry_tagID", "b01")));
+            // Expired: the unknown tag has no expiry date (DateTime.MinValue) and is not shown as expired.
+            Assert.Equal(new[] { "CAT-300" }, await Search(selection, page => TestApp.Tap(page.FindByName<View>("Stack_expired"))));
+        }
+
         // ---- Faults the jobs rest on ----
 
         [Fact]

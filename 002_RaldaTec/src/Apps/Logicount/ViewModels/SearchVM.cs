@@ -202,9 +202,9 @@ namespace RaldaTec.Apps.Logicount.ViewModels
                     {
                         var expiration = scan_item.Data?.Expiration;
                         var now = DateTime.Now;
-                        // Compares against local time; an item with no expiration never counts as
-                        // expired.
-                        if (expiration != null && expiration < now)
+                        // Compares against local time; an item with no data or no expiration date
+                        // (DateTime.MinValue) never counts as expired.
+                        if (expiration > DateTime.MinValue && expiration < now)
                         {
                             is_valid = true;
                         }
