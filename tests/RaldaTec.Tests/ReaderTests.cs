@@ -20,7 +20,6 @@ namespace RaldaTec.Tests
         public async Task ZebraReaderConnectsShowsItsDetailsAndTakesTheVolume()
         {
             TestApp.Devices(Readers);
-            ZebraHandheld.Reset();
             await TestApp.Launch();
             await TestApp.SignIn("nurse", "nurse123");
             await TestApp.Menu(TextFields.Main_Menu_MenuItem_reader);
@@ -41,7 +40,6 @@ namespace RaldaTec.Tests
         public async Task ValvavioReaderConnectsThroughTheBindingAndReadsTags()
         {
             TestApp.Devices(Readers);
-            ReaderSdk.ValvavioHandheld.Reset();
             await TestApp.Launch();
             await TestApp.SignIn("nurse", "nurse123");
             await TestApp.Menu(TextFields.Main_Menu_MenuItem_reader);
@@ -75,7 +73,6 @@ namespace RaldaTec.Tests
         public async Task NameOutsideTheLastScanConnectsNothing()
         {
             TestApp.Devices(Readers);
-            ZebraHandheld.Reset();
             await TestApp.Launch();
             await TestApp.OnMain(() => Reader.GetAvailableReaders());
 

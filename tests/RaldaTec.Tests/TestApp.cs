@@ -32,6 +32,10 @@ namespace RaldaTec.Tests
         public static async Task Launch(bool keepData = false)
         {
             await OnMain(() => { foreach (var popup in PopupNavigation.Instance.PopupStack) PopupNavigation.Instance.RemovePageAsync(popup); });
+            // A new start holds no reader link, as a new process would.
+            if (Common.Models.Reader.IsConnected()) Common.Models.Reader.reader_model.Disconnect();
+            ZebraSdk.ZebraHandheld.Reset();
+            ReaderSdk.ValvavioHandheld.Reset();
             if (server != null) await server.StopAsync();
             server = StandInServer.Start("http://127.0.0.1:0");
             Server.DeviceDelayMs = 0;
@@ -112,23 +116,47 @@ namespace RaldaTec.Tests
             await Tap(await Find<Label>(l => l.Text == item, item));
         }
 
-        /// <summary>Taps a ZaPicker of the page and chooses the item shown with that text in its dropdown.</summary>
-        public static async Task Pick(string picker, string item)
+        public const string ZebraReader = "RFD850021041523023444";
+        /// <summary>Writes the reader data file: one paired Zebra reader with these tags in its field.</summary>
+        public static void Field(params string[] tags) => Devices(System.Text.Json.JsonSerializer.Serialize(new
         {
-            var view = await WaitFor(() => Platform.CurrentPage?.FindByName<View>(picker), picker);
-            await Tap(await OnMain(() => Platform.VisibleElements(view).OfType<StackLayout>().Last(l => l.GestureRecognizers.Count > 0)));
-            var dropdown = await Showing<Common.Controls.ZaPickerDropdown>();
-            var list = dropdown.FindByName<CollectionView>("Collection_items");
-            var choice = await WaitFor(() => list.ItemsSource?.Cast<object>().FirstOrDefault(o => Common.Controls.ObjectToStringConverter.GetString(o, "Name") == item), item);
-            await OnMain(() => list.SelectedItem = choice);
-        }
+            readers = new[] { new { name = ZebraReader, brand = "zebra", serial = "21041523023444", battery = 64 } },
+            tags = tags.Select(t => new { epc = t, rssi = -52 })
+        }));
 
         /// <summary>Writes the reader data file (paired readers, tags in the field) that the reader stand-ins read.</summary>
         public static void Devices(string json)
         {
-            var path = Path.Combine(Path.GetTempPath(), "raldatec-devices-" + Environment.ProcessId + ".json");
+            var path = dataRoot + "-devices.json";
             File.WriteAllText(path, json);
             Environment.SetEnvironmentVariable("RALDATEC_DEVICES", path);
+        }
+
+        /// <summary>A fresh reader whose data file holds these tags; the app reconnects it as its last reader.</summary>
+        public static void LastReader(params string[] tags)
+        {
+            ZebraSdk.ZebraHandheld.Reset();
+            Field(tags);
+            Xamarin.Essentials.Preferences.Set("last_reader_name", ZebraReader);
+        }
+
+        /// <summary>A press and release of the reader's trigger, as a finger does.</summary>
+        public static async Task Trigger()
+        {
+            ZebraSdk.ZebraHandheld.PressTrigger(true);
+            await Task.Delay(300);
+            ZebraSdk.ZebraHandheld.PressTrigger(false);
+        }
+
+        /// <summary>Opens the picker of that name on the page once it has items and chooses the item shown as text.</summary>
+        public static async Task Pick(string picker, string text)
+        {
+            var view = await WaitFor(() => Platform.CurrentPage?.FindByName<Common.Controls.ZaPicker>(picker) is var p && p?.ItemsSource?.Count > 0 ? p : null, picker);
+            await OnMain(() => Platform.VisibleElements(view).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                .GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view));
+            var item = await Find<Label>(l => l.Text == text && l.Parent?.Parent is CollectionView, text);
+            await OnMain(() => ((CollectionView)item.Parent.Parent).SelectedItem = item.BindingContext);
+            await WaitFor(() => !(Platform.CurrentPage is Rg.Plugins.Popup.Pages.PopupPage), "the picker to close");
         }
 
         /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>
