@@ -15,6 +15,7 @@ namespace RaldaTec.Droid
             base.OnCreate( savedInstanceState );
 
             Rg.Plugins.Popup.Popup.Init( this );
+            Plugin.NFC.CrossNFC.Init( this );
             Xamarin.Essentials.Platform.Init( this, savedInstanceState );
             Forms.Init( this, savedInstanceState );
 
