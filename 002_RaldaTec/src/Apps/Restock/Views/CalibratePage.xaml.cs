@@ -131,20 +131,19 @@ namespace RaldaTec.Apps.Restock.Views
 			if (status == Constants.CalibrationStatus.Done)
 			{
 				this.Button_calibrateUnit.BorderWidth = 0;
-				// The unit button reuses the empty-bin before/after texts.
-				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateEmpty_after;
+				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateUnit_after;
 				this.Button_calibrateUnit.ImageSource = Xamarin.Forms.Svg.SvgImageSource.FromSvgResource("doneV.svg", height: 26);
 			}
 			else if (status == Constants.CalibrationStatus.InProcess)
 			{
-				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateEmpty_before;
+				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateUnit_before;
 				this.Button_calibrateUnit.ImageSource = null;
 			}
 			else if (status == Constants.CalibrationStatus.Failed)
 			{
 				this.Button_calibrateUnit.BorderWidth = 2;
 				this.Button_calibrateUnit.BorderColor = (Color)Application.Current.Resources["Red1"];
-				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateEmpty_before;
+				this.Button_calibrateUnit.Text = TextFields.Restock_Calibrate_Button_calibrateUnit_before;
 				this.Button_calibrateUnit.ImageSource = null;
 			}
 		}
