@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using RaldaTec.Common.Controls;
 using Rg.Plugins.Popup.Services;
 using WebApi;
 using Xamarin.Forms;
@@ -71,8 +72,14 @@ namespace RaldaTec.Tests
         /// <summary>The page on screen once it is of type T.</summary>
         public static Task<T> Showing<T>() where T : Page => WaitFor(() => Platform.CurrentPage as T, typeof(T).Name);
 
-        static T Visible<T>(Func<T, bool> match) where T : Element =>
-            Platform.CurrentPage == null ? null : Platform.VisibleElements(Platform.CurrentPage).OfType<T>().FirstOrDefault(match);
+        /// <summary>The first match among the visible elements of the page on screen, its title bar's first.</summary>
+        static T Visible<T>(Func<T, bool> match) where T : Element
+        {
+            var page = Platform.CurrentPage;
+            var title = page == null ? null : NavigationPage.GetTitleView(page);
+            return page == null ? null : (title == null ? Enumerable.Empty<Element>() : Platform.VisibleElements(title))
+                .Concat(Platform.VisibleElements(page)).OfType<T>().FirstOrDefault(match);
+        }
 
         /// <summary>Waits for a visible element of the page on screen.</summary>
         public static Task<T> Find<T>(Func<T, bool> match, string what) where T : Element => WaitFor(() => Visible(match), what);
@@ -91,6 +98,33 @@ namespace RaldaTec.Tests
                     if (e is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap) { tap.SendTapped(v); return; }
                 throw new InvalidOperationException("Nothing to tap");
             });
+        }
+
+        /// <summary>Holds an NFC tag to the phone once the app listens; the phone reads its id bytes in reverse order.</summary>
+        public static Task NfcTag(string tagId) =>
+            WaitFor(() => Plugin.NFC.CrossNFC.Current.PresentTag(Convert.FromHexString(tagId).Reverse().ToArray()), "NFC listening for " + tagId);
+
+        /// <summary>Taps the page's picker of that name, once it lists the item, and chooses the item in its dropdown.</summary>
+        public static async Task Choose(string picker, string item) =>
+            await Choose(await WaitFor(() => Platform.CurrentPage?.FindByName<ZaPicker>(picker), picker), item);
+
+        public static async Task Choose(ZaPicker picker, string item)
+        {
+            bool Match(object i) => ObjectToStringConverter.GetString(i, "Name") == item;
+            await WaitFor(() => picker.ItemsSource?.Cast<object>().Any(Match), item + " listed in " + picker.Title);
+            await Tap(await OnMain(() => Platform.VisibleElements(picker).OfType<View>().Last(v => v.GestureRecognizers.Count > 0)));
+            await Showing<ZaPickerDropdown>();
+            var list = await Find<CollectionView>(c => true, "dropdown list");
+            await OnMain(() => list.SelectedItem = list.ItemsSource.Cast<object>().First(Match));
+            await WaitFor(() => !PopupNavigation.Instance.PopupStack.Any(), "dropdown closed");
+        }
+
+        /// <summary>Closes the popup on top with a tap on the background.</summary>
+        public static async Task Dismiss()
+        {
+            var popup = await WaitFor(() => PopupNavigation.Instance.PopupStack.LastOrDefault(), "a popup");
+            await OnMain(() => popup.SendBackgroundClick());
+            await WaitFor(() => !PopupNavigation.Instance.PopupStack.Contains(popup), "popup closed");
         }
 
         /// <summary>Signs in on the login page as a user does.</summary>
