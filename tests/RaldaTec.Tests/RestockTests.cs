@@ -136,13 +136,13 @@ namespace RaldaTec.Tests
 
             await TestApp.Type("Entry_minimum", "4");
             await TestApp.Type("Entry_maximum", "12");
-            await TestApp.Choose("Picker_catalog", "CAT-100");
-            await TestApp.Choose("Picker_manufacturer", "Medline");
+            await TestApp.Pick("Picker_catalog", "CAT-100");
+            await TestApp.Pick("Picker_manufacturer", "Medline");
             await Press(await TestApp.Find<ImageButton>(b => true, "photo button"));
             await TestApp.Tap(await TestApp.Find<ColorFrame>(f => f.Text == TextFields.Restock_ImageChoose_ColorFrame_photo, "take photo"));
             await TestApp.Find<ProductImageView>(v => v.Source != null, "photo taken");   // after the catalog, whose change clears the picture
-            await TestApp.Choose("Picker_hospital", "General Hospital");
-            await TestApp.Choose("Picker_warehouse", "Surgery Store");
+            await TestApp.Pick("Picker_hospital", "General Hospital");
+            await TestApp.Pick("Picker_warehouse", "Surgery Store");
             await TestApp.Type("Entry_bin", "7");
             await TestApp.Click(TextFields.Restock_EditBin_Button_save);
             await TestApp.Click(TextFields.Restock_EditBin_MessageSave_rightButton);
@@ -198,7 +198,7 @@ namespace RaldaTec.Tests
             await TestApp.Click("SET UNITS");
             await TestApp.Find<Button>(b => b.Text == "UNITS SET", "unit weight set");
             await Text(string.Format(TextFields.Restock_Calibrate_Label_unitWeightUnits, 15));
-            await TestApp.Choose(await TestApp.Find<ZaPicker>(p => true, "bin size"), TextFields.Restock_Calibrate_BinSize_3);
+            await TestApp.Pick(await TestApp.Find<ZaPicker>(p => true, "bin size"), TextFields.Restock_Calibrate_BinSize_3);
             await TestApp.Click(TextFields.Restock_Calibrate_Button_save);
             await Info(TextFields.Restock_Calibrate_Message_savingBinSizeSucceed);
             lock (TestApp.Server.Sync) Assert.Equal(3, TestApp.Server.TagOf(tag).binSize);

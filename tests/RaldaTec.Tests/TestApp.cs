@@ -108,21 +108,6 @@ namespace RaldaTec.Tests
         public static Task NfcTag(string tagId) =>
             WaitFor(() => Plugin.NFC.CrossNFC.Current.PresentTag(Convert.FromHexString(tagId).Reverse().ToArray()), "NFC listening for " + tagId);
 
-        /// <summary>Taps the page's picker of that name, once it lists the item, and chooses the item in its dropdown.</summary>
-        public static async Task Choose(string picker, string item) =>
-            await Choose(await WaitFor(() => Platform.CurrentPage?.FindByName<ZaPicker>(picker), picker), item);
-
-        public static async Task Choose(ZaPicker picker, string item)
-        {
-            bool Match(object i) => ObjectToStringConverter.GetString(i, "Name") == item;
-            await WaitFor(() => picker.ItemsSource?.Cast<object>().Any(Match), item + " listed in " + picker.Title);
-            await Tap(await OnMain(() => Platform.VisibleElements(picker).OfType<View>().Last(v => v.GestureRecognizers.Count > 0)));
-            await Showing<ZaPickerDropdown>();
-            var list = await Find<CollectionView>(c => true, "dropdown list");
-            await OnMain(() => list.SelectedItem = list.ItemsSource.Cast<object>().First(Match));
-            await WaitFor(() => !PopupNavigation.Instance.PopupStack.Any(), "dropdown closed");
-        }
-
         /// <summary>Closes the popup on top with a tap on the background.</summary>
         public static async Task Dismiss()
         {
@@ -182,15 +167,16 @@ namespace RaldaTec.Tests
             ZebraSdk.ZebraHandheld.PressTrigger(false);
         }
 
-        /// <summary>Opens the picker of that name on the page once it has items and chooses the item shown as text.</summary>
-        public static async Task Pick(string picker, string text)
+        /// <summary>Taps the page's picker of that name once it lists items, and chooses the item shown as text in its dropdown.</summary>
+        public static async Task Pick(string picker, string text) =>
+            await Pick(await WaitFor(() => Platform.CurrentPage?.FindByName<ZaPicker>(picker) is var p && p?.ItemsSource?.Count > 0 ? p : null, picker), text);
+
+        public static async Task Pick(ZaPicker picker, string text)
         {
-            var view = await WaitFor(() => Platform.CurrentPage?.FindByName<Common.Controls.ZaPicker>(picker) is var p && p?.ItemsSource?.Count > 0 ? p : null, picker);
-            await OnMain(() => Platform.VisibleElements(view).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
-                .GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view));
+            await Tap(await OnMain(() => Platform.VisibleElements(picker).OfType<View>().Last(v => v.GestureRecognizers.Count > 0)));
             var item = await Find<Label>(l => l.Text == text && l.Parent?.Parent is CollectionView, text);
             await OnMain(() => ((CollectionView)item.Parent.Parent).SelectedItem = item.BindingContext);
-            await WaitFor(() => !(Platform.CurrentPage is Rg.Plugins.Popup.Pages.PopupPage), "the picker to close");
+            await WaitFor(() => !(Platform.CurrentPage is ZaPickerDropdown), "the picker to close");
         }
 
         /// <summary>Types into the page's entry of that name (an Entry or the entry inside a ZEntry).</summary>

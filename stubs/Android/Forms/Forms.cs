@@ -69,12 +69,6 @@ namespace Xamarin.Forms.Platform.Android
             if (page == mainPage) return;
             mainPage?.SendDisappearing();
             mainPage = page;
-            if (page is NavigationPage navigation)
-            {
-                // As a navigation page's renderer does: the page leaving the top disappears, the new top appears.
-                navigation.PropertyChanging += (s, e) => { if (e.PropertyName == nameof(NavigationPage.CurrentPage) && s == mainPage) navigation.CurrentPage?.SendDisappearing(); };
-                navigation.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(NavigationPage.CurrentPage) && s == mainPage) navigation.CurrentPage?.SendAppearing(); };
-            }
             page?.SendAppearing();
             ScreenChanged();
         }
