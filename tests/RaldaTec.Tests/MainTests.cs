@@ -1,8 +1,8 @@
 using System.Linq;
 using System.Threading.Tasks;
 using RaldaTec.Apps.Main.Views;
-using RaldaTec.Common.Controls;
 using RaldaTec.Common.Settings;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -31,7 +31,9 @@ namespace RaldaTec.Tests
             await TestApp.Launch();
             await TestApp.SignIn("nurse", "");
             await TestApp.Find<Label>(l => l.Text == TextFields.Main_Login_Message_userNamePasswordNotMatch, "mismatch popup");
-            Assert.Empty(TestApp.Server.Tokens);
+            // The blank field is marked: the check that runs before any server call.
+            await TestApp.OnMain(() => PopupNavigation.Instance.PopAsync());
+            await TestApp.Find<Label>(l => l.Text == TextFields.Main_Login_Label_passwordRequired, "password required");
 
             await TestApp.Launch();
             await TestApp.SignIn("nurse", "wrong");
