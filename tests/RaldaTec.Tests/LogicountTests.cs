@@ -148,10 +148,11 @@ namespace RaldaTec.Tests
             await TestApp.WaitFor(() => ZebraSdk.ZebraHandheld.Operation == "locate", "locating");
             ZebraSdk.ZebraHandheld.PressTrigger(false);
             await TestApp.Click("REMOVE ITEM");
+            await TestApp.WaitFor(() => !(Platform.CurrentPage is LocatePopup), "the popup to close");
 
             Assert.Empty(await Listed());
             Assert.Equal(new[] { "CAT-100" }, await Tab(tabs, 0));
-            Assert.Equal(new[] { A01 }, Counted(TestApp.Server.Scans.Last().ID));
+            await TestApp.WaitFor(() => Counted(TestApp.Server.Scans.Last().ID).SequenceEqual(new[] { A01 }), "the item removed on the server");
             await TestApp.OnMain(() => Application.Current.MainPage.Navigation.PopAsync());
             await Counter("1");
         }
