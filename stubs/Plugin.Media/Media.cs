@@ -26,8 +26,6 @@ namespace Plugin.Media.Abstractions
 
         public string Path { get; }
 
-        public Stream GetStream() => File.OpenRead(Path);
-
         public void Dispose() { }
     }
 }

@@ -15,9 +15,6 @@ namespace Xamarin.Forms.Svg
         static readonly List<Assembly> assemblies = new List<Assembly>();
 
         public string Resource { get; private set; }
-        public double Width { get; private set; }
-        public double Height { get; private set; }
-        public Color Color { get; private set; }
 
         public static void RegisterAssembly(Assembly assembly = null)
         {
@@ -30,7 +27,7 @@ namespace Xamarin.Forms.Svg
 
         public static ImageSource FromSvgResource(string resource, double width = 0, double height = 0, Color color = default)
         {
-            var source = new SvgImageSource { Resource = resource, Width = width, Height = height, Color = color };
+            var source = new SvgImageSource { Resource = resource };
             source.Stream = token => Task.FromResult(source.Open());
             return source;
         }

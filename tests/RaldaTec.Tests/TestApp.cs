@@ -77,13 +77,8 @@ namespace RaldaTec.Tests
         public static Task<T> Showing<T>() where T : Page => WaitFor(() => Platform.CurrentPage as T, typeof(T).Name);
 
         /// <summary>The first match among the visible elements of the page on screen, its title bar's first.</summary>
-        static T Visible<T>(Func<T, bool> match) where T : Element
-        {
-            var page = Platform.CurrentPage;
-            var title = page == null ? null : NavigationPage.GetTitleView(page);
-            return page == null ? null : (title == null ? Enumerable.Empty<Element>() : Platform.VisibleElements(title))
-                .Concat(Platform.VisibleElements(page)).OfType<T>().FirstOrDefault(match);
-        }
+        static T Visible<T>(Func<T, bool> match) where T : Element =>
+            Platform.CurrentPage == null ? null : Platform.ScreenElements(Platform.CurrentPage).OfType<T>().FirstOrDefault(match);
 
         /// <summary>Waits for a visible element of the page on screen.</summary>
         public static Task<T> Find<T>(Func<T, bool> match, string what) where T : Element => WaitFor(() => Visible(match), what);
@@ -136,6 +131,7 @@ namespace RaldaTec.Tests
         }
 
         public const string ZebraReader = "RFD850021041523023444";
+
         /// <summary>Writes the reader data file: one paired Zebra reader with these tags in its field.</summary>
         public static void Field(params string[] tags) => Devices(System.Text.Json.JsonSerializer.Serialize(new
         {
@@ -151,10 +147,9 @@ namespace RaldaTec.Tests
             Environment.SetEnvironmentVariable("RALDATEC_DEVICES", path);
         }
 
-        /// <summary>A fresh reader whose data file holds these tags; the app reconnects it as its last reader.</summary>
+        /// <summary>A reader whose data file holds these tags; the app reconnects it as its last reader.</summary>
         public static void LastReader(params string[] tags)
         {
-            ZebraSdk.ZebraHandheld.Reset();
             Field(tags);
             Xamarin.Essentials.Preferences.Set("last_reader_name", ZebraReader);
         }

@@ -21,15 +21,12 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Init(Android.Content.Context activity, Bundle bundle)
         {
             Device.PlatformServices = new Platform.Android.HeadlessPlatformServices();
             Device.Info = new Platform.Android.HeadlessDeviceInfo();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, Platform.Android.HeadlessSystemResources>();
-            IsInitialized = true;
         }
     }
 }
@@ -124,8 +121,7 @@ namespace Xamarin.Forms.Platform.Android
         public static string Describe(Page page)
         {
             var text = new StringBuilder($"== {page.GetType().Name} \"{page.Title}\"\n");
-            var titleView = NavigationPage.GetTitleView(page);
-            foreach (var element in (titleView == null ? Enumerable.Empty<Element>() : VisibleElements(titleView)).Concat(VisibleElements(page)))
+            foreach (var element in ScreenElements(page))
             {
                 switch (element)
                 {
@@ -141,6 +137,13 @@ namespace Xamarin.Forms.Platform.Android
                 }
             }
             return text.ToString();
+        }
+
+        /// <summary>What the page shows: its title bar's visible elements, then its own.</summary>
+        public static IEnumerable<Element> ScreenElements(Page page)
+        {
+            var titleView = NavigationPage.GetTitleView(page);
+            return (titleView == null ? Enumerable.Empty<Element>() : VisibleElements(titleView)).Concat(VisibleElements(page));
         }
 
         /// <summary>Every visible element under root, in layout order; item templates are realised for their items.</summary>

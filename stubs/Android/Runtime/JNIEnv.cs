@@ -27,13 +27,11 @@ namespace Android.Runtime
         public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => InProcessVm.MemberId(kls, name, signature, true, false);
         public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => InProcessVm.MemberId(kls, name, signature, false, true);
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => InProcessVm.MemberId(kls, name, signature, true, true);
-        public static IntPtr GetObjectClass(IntPtr jobject) => InProcessVm.NewRef(InProcessVm.ClassOf(InProcessVm.Target(jobject)), false);
         public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero && InProcessVm.ClassOf(InProcessVm.Target(obj)).IsAssignableTo(((JClass)InProcessVm.Target(clazz)).Name);
-        public static bool IsSameObject(IntPtr ref1, IntPtr ref2) => ReferenceEquals(InProcessVm.Target(ref1), InProcessVm.Target(ref2));
         public static IntPtr NewGlobalRef(IntPtr jobject) => InProcessVm.NewRef(InProcessVm.Target(jobject), true);
-        public static IntPtr NewLocalRef(IntPtr jobject) => InProcessVm.NewRef(InProcessVm.Target(jobject), false);
         public static void DeleteGlobalRef(IntPtr jobject) => InProcessVm.DeleteRef(jobject, true);
         public static void DeleteLocalRef(IntPtr jobject) => InProcessVm.DeleteRef(jobject, false);
+        public static IntPtr NewLocalRef(IntPtr jobject) => InProcessVm.NewRef(InProcessVm.Target(jobject), false);
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : NewLocalRef(value.Handle);
         public static string GetJniName(Type type) => InProcessVm.JniName(type);
 
@@ -90,7 +88,6 @@ namespace Android.Runtime
         public static void CopyArray(byte[] src, IntPtr dest) => InProcessVm.CopyArray(src, (Array)InProcessVm.Target(dest));
         public static void CopyArray(string[] src, IntPtr dest) => InProcessVm.CopyArray(src, (Array)InProcessVm.Target(dest));
         public static void CopyArray<T>(T[] src, IntPtr dest) => InProcessVm.CopyArray(src, (Array)InProcessVm.Target(dest));
-        public static int GetArrayLength(IntPtr array_ptr) => ((Array)InProcessVm.Target(array_ptr)).Length;
 
         // ---- fields
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => InProcessVm.NewRef(InProcessVm.GetField(jobject, jfieldID), false);
@@ -102,15 +99,10 @@ namespace Android.Runtime
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, bool val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
         public static sbyte GetByteField(IntPtr jobject, IntPtr jfieldID) => R<sbyte>(InProcessVm.GetField(jobject, jfieldID));
-        public static sbyte GetStaticByteField(IntPtr jclass, IntPtr jfieldID) => R<sbyte>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, sbyte val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, sbyte val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
-        public static char GetCharField(IntPtr jobject, IntPtr jfieldID) => R<char>(InProcessVm.GetField(jobject, jfieldID));
-        public static char GetStaticCharField(IntPtr jclass, IntPtr jfieldID) => R<char>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, char val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, char val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
-        public static short GetShortField(IntPtr jobject, IntPtr jfieldID) => R<short>(InProcessVm.GetField(jobject, jfieldID));
-        public static short GetStaticShortField(IntPtr jclass, IntPtr jfieldID) => R<short>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, short val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, short val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
         public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => R<int>(InProcessVm.GetField(jobject, jfieldID));
@@ -118,15 +110,10 @@ namespace Android.Runtime
         public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, int val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
         public static long GetLongField(IntPtr jobject, IntPtr jfieldID) => R<long>(InProcessVm.GetField(jobject, jfieldID));
-        public static long GetStaticLongField(IntPtr jclass, IntPtr jfieldID) => R<long>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, long val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
-        public static float GetFloatField(IntPtr jobject, IntPtr jfieldID) => R<float>(InProcessVm.GetField(jobject, jfieldID));
-        public static float GetStaticFloatField(IntPtr jclass, IntPtr jfieldID) => R<float>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, float val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, float val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
-        public static double GetDoubleField(IntPtr jobject, IntPtr jfieldID) => R<double>(InProcessVm.GetField(jobject, jfieldID));
-        public static double GetStaticDoubleField(IntPtr jclass, IntPtr jfieldID) => R<double>(InProcessVm.GetField(IntPtr.Zero, jfieldID));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, double val) => InProcessVm.SetField(jobject, jfieldID, val, false);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, double val) => InProcessVm.SetField(IntPtr.Zero, jfieldID, val, false);
 
@@ -170,18 +157,6 @@ namespace Android.Runtime
         public static char CallCharMethod(IntPtr jobject, IntPtr jmethod) => R<char>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, None, false));
         public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => R<char>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, A(jmethod, parms), false));
         public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => R<char>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, parms ?? None, false));
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R<char>(InProcessVm.Call(jobject, jclass, jmethod, None, false));
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R<char>(InProcessVm.Call(jobject, jclass, jmethod, A(jmethod, parms), false));
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<char>(InProcessVm.Call(jobject, jclass, jmethod, parms ?? None, false));
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod) => R<char>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<char>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<char>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod) => R<short>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, None, false));
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => R<short>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, A(jmethod, parms), false));
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => R<short>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, parms ?? None, false));
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R<short>(InProcessVm.Call(jobject, jclass, jmethod, None, false));
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R<short>(InProcessVm.Call(jobject, jclass, jmethod, A(jmethod, parms), false));
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<short>(InProcessVm.Call(jobject, jclass, jmethod, parms ?? None, false));
         public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod) => R<short>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
         public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<short>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
         public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<short>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
@@ -194,12 +169,6 @@ namespace Android.Runtime
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => R<int>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<int>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<int>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => R<long>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, None, false));
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => R<long>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, A(jmethod, parms), false));
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => R<long>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, parms ?? None, false));
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R<long>(InProcessVm.Call(jobject, jclass, jmethod, None, false));
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R<long>(InProcessVm.Call(jobject, jclass, jmethod, A(jmethod, parms), false));
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<long>(InProcessVm.Call(jobject, jclass, jmethod, parms ?? None, false));
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod) => R<long>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<long>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<long>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
@@ -209,17 +178,11 @@ namespace Android.Runtime
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R<float>(InProcessVm.Call(jobject, jclass, jmethod, None, false));
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R<float>(InProcessVm.Call(jobject, jclass, jmethod, A(jmethod, parms), false));
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<float>(InProcessVm.Call(jobject, jclass, jmethod, parms ?? None, false));
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod) => R<float>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<float>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<float>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod) => R<double>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, None, false));
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => R<double>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, A(jmethod, parms), false));
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => R<double>(InProcessVm.Call(jobject, IntPtr.Zero, jmethod, parms ?? None, false));
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R<double>(InProcessVm.Call(jobject, jclass, jmethod, None, false));
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R<double>(InProcessVm.Call(jobject, jclass, jmethod, A(jmethod, parms), false));
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<double>(InProcessVm.Call(jobject, jclass, jmethod, parms ?? None, false));
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod) => R<double>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, None, true));
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => R<double>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, A(jmethod, parms), true));
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R<double>(InProcessVm.Call(jclass, IntPtr.Zero, jmethod, parms ?? None, true));
     }
 }
