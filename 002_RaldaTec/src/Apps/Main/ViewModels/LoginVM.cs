@@ -126,8 +126,8 @@ namespace RaldaTec.Apps.Main.ViewModels
         {
           AuthenticateResponse response = await WebClient.Authenticate(username, password);
 
-          // Unlike ManualLogin, return codes and device permission are not checked here.
-          if (response != null && response.AllowedApps != null && response.AllowedApps.Count != 0)
+          // Unlike ManualLogin, only the device permission return code is checked here.
+          if (response != null && response.ReturnCode != 100 && response.AllowedApps != null && response.AllowedApps.Count != 0)
           {
             Memory.Main.user = new User(response, password);
             // Texts are always reloaded here, since static TextFields start fresh on each app
