@@ -229,8 +229,7 @@ namespace RaldaTec.Apps.Restock.ViewModels
             }
 
             Picker_cardType_items = cardType_items;
-            // With one entry the picker gets no selection here, so SaveChanges reads a null
-            // selected item and its catch skips the whole save.
+            // With one entry the picker selects that entry, so SaveChanges always reads a type.
             if(cardType_items.Count == 2)
             {
                 if (CardData.StockCard.CardType == (int)Constants.RestockCardType.Restock)
@@ -241,6 +240,10 @@ namespace RaldaTec.Apps.Restock.ViewModels
                 {
                     Picker_cardType_selectedItem = Picker_cardType_items[1];
                 }
+            }
+            else
+            {
+                Picker_cardType_selectedItem = Picker_cardType_items[0];
             }
         }
 
@@ -386,9 +389,9 @@ namespace RaldaTec.Apps.Restock.ViewModels
 
             if (manufItemsDict.Count == 1)
             {
-                // Assumes the one item's manufacturer is in the global list; otherwise
-                // Manufacturers is empty and indexing it throws.
-                SelectedManufacturer = Manufacturers[0];
+                // The one item's manufacturer may be missing from the global list; then
+                // Manufacturers is empty and no manufacturer is selected.
+                SelectedManufacturer = Manufacturers.FirstOrDefault();
                 selectedManufItem = manufItemsDict.First().Value;
             }
             else
