@@ -70,17 +70,17 @@ namespace RaldaTec.Apps.Restock.Views
         {
             // The result is set before PopAsync so that OnDisappearing finds the task already
             // completed and does not overwrite the choice with None.
-            taskCompletionSource.SetResult(Result.Gallery);
+            if (!taskCompletionSource.TrySetResult(Result.Gallery)) return;
             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
         }
         void ColorFrame_photo_Tapped(object sender, EventArgs e)
         {
-            taskCompletionSource.SetResult(Result.Photo);
+            if (!taskCompletionSource.TrySetResult(Result.Photo)) return;
             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
         }
         void ColorFrame_remove_Tapped(object sender, EventArgs e)
         {
-            taskCompletionSource.SetResult(Result.Remove);
+            if (!taskCompletionSource.TrySetResult(Result.Remove)) return;
             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
         }
     }
