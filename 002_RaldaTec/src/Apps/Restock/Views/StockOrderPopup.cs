@@ -118,8 +118,8 @@ namespace RaldaTec.Apps.Restock.Views
 			// Negative numbers parse and are passed on as they are.
 			if (int.TryParse(Entry_items.Text, out var count))
 			{
-				taskCompletionSource.SetResult(count);
-				PopupNavigation.Instance.PopAsync();
+				if (taskCompletionSource.TrySetResult(count))
+				{ PopupNavigation.Instance.PopAsync(); }
 			}
 			else { Entry_items.Text = string.Empty; }
 		}
