@@ -207,11 +207,11 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                 Text_catalog = CurrentCatID;
                 CardTypeReadOnly = false;
                 Label_CatalogDescrVal = CurrentDescription;
-                Text_Extcatalog = CurrentRestockingCard.ExtCatalog;
+                Text_Extcatalog = CurrentRestockingCard?.ExtCatalog;
 
                 // A CardType of -1 means no type has been chosen, so the picker is reset to its
                 // placeholder and grey colour.
-                if (CurrentRestockingCard.CardType == -1)
+                if (CurrentRestockingCard != null && CurrentRestockingCard.CardType == -1)
                 {
                     SelectedRestockCardType = null;
                     Placeholder_CardType = TextFieldsOld.RestockTag_CardTypePicker_Placeholder;
@@ -220,7 +220,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
 
                 // A card limited to printed tags is forced to the type with ID 0, and the picker
                 // is locked.
-                if (CurrentRestockingCard.LimitedToPrinted)
+                if (CurrentRestockingCard != null && CurrentRestockingCard.LimitedToPrinted)
                     SetPrintedCardType();
             }
             else
@@ -528,6 +528,8 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                                 }
 
                                 CurrentCatID = Text_catalog;
+                                CurrentRestockingCard.Description = TempManufItem.Description;
+                                CurrentDescription = Label_CatalogDescrVal = CurrentRestockingCard.Description;
                                 PopulateManufacturer(TempManufItem.ManufID);
                                 CurrentRestockingCard.ExtCatalog = Text_Extcatalog;
                             }
@@ -546,6 +548,11 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                             DisplayAlert(TextFieldsOld.RestockTag_CatalogNotFoundWarning, TextFieldsOld.RestockTag_CatalogNotFoundWarning, "");
                             return;
                         }
+                    }
+                    else
+                    {
+                        DisplayAlert(TextFieldsOld.RestockTag_CatalogNotFoundWarning, TextFieldsOld.RestockTag_CatalogNotFoundWarning, "");
+                        return;
                     }
                 }
                 else
@@ -645,6 +652,8 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                                 }
 
                                 CurrentCatID = Text_catalog;
+                                CurrentRestockingCard.Description = TempManufItem.Description;
+                                CurrentDescription = Label_CatalogDescrVal = CurrentRestockingCard.Description;
                                 PopulateManufacturer(TempManufItem.ManufID);
 
                                 PopulateExtCat();
@@ -663,14 +672,21 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                             return;
                         }
                     }
+                    else
+                    {
+                        DisplayAlert(TextFieldsOld.RestockTag_CatalogNotFoundWarning, TextFieldsOld.RestockTag_CatalogNotFoundWarning, "");
+                        return;
+                    }
                 }
             }
             catch (Exception)
             {
                 
+                DisplayAlert(TextFieldsOld.RestockTag_CatalogNotFoundWarning, TextFieldsOld.RestockTag_CatalogNotFoundWarning, "");
+                return;
             }
-            // This is reached after a direct match, after a non-OK response, or after an
-            // exception. It is not reached after a warning or the picker.
+            // This is reached after a direct match. It is not reached after a warning, the picker,
+            // a non-OK response or an exception.
             CurrentCatID = Text_catalog;
             if (isHospCatalog)
             {
