@@ -281,7 +281,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                 CanSaveStockCard = SaveAuth;
 				// HospitalList may still be null if loading failed, since InitHospitalList
 				// swallows errors.
-				for (var i = 0; i < HospitalList.Count; i++)
+				for (var i = 0; i < (HospitalList?.Count ?? 0); i++)
 				{
 					if (HospitalList[i].ID == CurrentRestockingCard.HospID)
 					{
@@ -332,7 +332,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
 				Text_shelf = CurrentRestockingCard.Shelf;
 				// With exactly one hospital it is chosen automatically, which also loads its
 				// warehouses.
-				if (HospitalList.Count == 1)
+				if (HospitalList != null && HospitalList.Count == 1)
 				{
 					CurrentRestockingCard.HospID = HospitalList[0].ID;
 					SetHospital(HospitalList[0].ID);
@@ -417,7 +417,11 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
 		private void SetHospital(int hospID)
 		{
 			// A new hospital clears the warehouse list and its label before the warehouses for
-			// that hospital are loaded. SelectedWH itself is not cleared here.
+			// that hospital are loaded. A different hospital also clears SelectedWH.
+			if (SelectedHospital == null || SelectedHospital.ID != hospID)
+			{
+				SelectedWH = null;
+			}
 			WarehouseList = new List<DPWarehouse>();
 			Placeholder_warehouse = TextFieldsOld.RestockTag_PlaceHolderWarehouse;
 			SelectedWarehouseColor = "#57585B";
