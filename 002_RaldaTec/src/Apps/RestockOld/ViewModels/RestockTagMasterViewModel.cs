@@ -502,8 +502,9 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
             {
                 if (CurrentRestockingCard.Status != (int)ItemStockLevel.Full)
                 {
-                    // The local status is set before the call, so it stays Full on the screen even
-                    // when the save is reported as failed.
+                    // The local status is set before the call and restored when the save is
+                    // reported as failed.
+                    var previousStatus = CurrentRestockingCard.Status;
                     CurrentRestockingCard.Status = (int)ItemStockLevel.Full;
 
                     Tuple<int, HttpStatusCode> result = WebAPIController.UpdateRestockStatus(CurrentRestockingCard.ID, (int)ItemStockLevel.Full, 0);
@@ -511,6 +512,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                     // number is positive.
                     if ((result.Item2 != HttpStatusCode.OK) || (result.Item1 <= 0))
                     {
+                        CurrentRestockingCard.Status = previousStatus;
                         DisplayAlert(TextFieldsOld.RestockTag_FailedSavingErrorTitle, TextFieldsOld.RestockTag_FailedSavingError, "");
                     }
                     else
@@ -528,11 +530,13 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
             {
                 // DailyPar cards are fulfilled through the quantity instead. It is set to par
                 // first because the call sends the card's own field.
+                var previousQuantity = CurrentRestockingCard.CurrentQuantity;
                 CurrentRestockingCard.CurrentQuantity = CurrentRestockingCard.ParQuantity;
 
                 Tuple<int, HttpStatusCode> result = WebAPIController.UpdateCurrentQuantity(CurrentRestockingCard.ID, CurrentRestockingCard.CurrentQuantity, 0);
                 if ((result.Item2 != HttpStatusCode.OK) || (result.Item1 <= 0))
                 {
+                    CurrentRestockingCard.CurrentQuantity = previousQuantity;
                     DisplayAlert(TextFieldsOld.RestockTag_FailedSavingErrorTitle, TextFieldsOld.RestockTag_FailedSavingError, "");
                 }
                 else
