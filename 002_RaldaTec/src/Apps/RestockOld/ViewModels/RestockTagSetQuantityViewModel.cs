@@ -204,8 +204,8 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                 {
                     OrderingItemsRowVis = true;
 
-                    // Text_OrderedQuantity is written only here, so when the row is hidden it
-                    // keeps the last shown value, which SaveAndExit still sends.
+                    // Text_OrderedQuantity is set here and reset to 0 once the count reaches par,
+                    // so SaveAndExit sends no stale shortfall.
                     Text_OrderedQuantity = (CurrentRestockingCard.ParQuantity - Current_Qty).ToString();
                     Label_Ordering = Label_OrderingText + " " + Text_OrderedQuantity + " " + Label_ItemsText;
                 }
@@ -217,6 +217,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
             else
             {
                 OrderingItemsRowVis = false;
+                Text_OrderedQuantity = "0";
             }
         }
 
