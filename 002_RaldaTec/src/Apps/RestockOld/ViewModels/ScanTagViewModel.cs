@@ -236,8 +236,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
 
         /// <summary>
         /// Fills catalog, description, manufacturer, type and status names on the current card.
-        /// Returns false when the item or manufacturer lookup fails; an exception still returns
-        /// true with whatever was filled.
+        /// Returns false when the item or manufacturer lookup fails or an exception is thrown.
         /// </summary>
         private bool GetCardDetails()
         {
@@ -298,7 +297,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                 }
 
             }
-            catch { }
+            catch { return false; }
             return true;
         }
     }
