@@ -158,9 +158,9 @@ namespace RaldaTec.Common.WebAPI
                     return null;
 
                 var bytes = Convert.FromBase64String(response);
-                // Every call overwrites the same file, so an ImageSource from an earlier call now
-                // points at the newest bytes.
-                var tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "tempImage.png");
+                // Each item is written to its own file, so a later call for the same item overwrites
+                // the bytes an earlier ImageSource for that item points at.
+                var tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), $"tempImage_{manuf_item_id}.png");
                 File.WriteAllBytes(tempPath, bytes);
 
                 return ImageSource.FromFile(tempPath);
