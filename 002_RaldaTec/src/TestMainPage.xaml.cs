@@ -35,7 +35,7 @@ namespace RaldaTec
             await System.Threading.Tasks.Task.Delay(10000);
 
             // Reads the reader list only so it can be inspected; the value is never used.
-            var test_object = reader_model.AvailableReaders;
+            var test_object = reader_model?.AvailableReaders;
 
             reader_model?.Connect("RFD850021041523023444");
         }
