@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using RaldaTec.Apps.Main.Views;
@@ -56,6 +57,10 @@ namespace RaldaTec.Tests
             await TestApp.Launch(keepData: true);
             await TestApp.Showing<HomePage>();
             Assert.Equal("nurse", Memory.Main.user.Username);
+
+            // Once this device is no longer allowed for the user, the silent sign-in is refused too.
+            await TestApp.Launch(keepData: true, server => server.Users[0].Devices = new List<string> { "android-0002" });
+            await TestApp.Showing<LoginPage>();
         }
 
         [Fact]

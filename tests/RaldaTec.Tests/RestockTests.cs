@@ -113,7 +113,10 @@ namespace RaldaTec.Tests
             var card = Card("E004010000000300");
 
             await TestApp.Click(TextFields.Restock_StockPickBin_Button_refill);
-            await Order("5");
+            var popup = await TestApp.Showing<StockOrderPopup>();
+            await TestApp.Type("Entry_items", "5");
+            // The entry completed and the tick tapped at once answer the popup once.
+            await TestApp.OnMain(() => { popup.FindByName<ZEntry>("Entry_items").FindByName<Entry>("Entry_data").SendCompleted(); popup.FindByName<ImageButton>("ImageButton_V").SendClicked(); });
             await Info(string.Format(TextFields.Restock_StockPickBin_InfoFrame_stockStatus_refill, 5));
             Assert.Equal(30, card.CurrentQuantity);
             await TestApp.Click(TextFields.Restock_StockPickBin_Button_take);
@@ -139,7 +142,9 @@ namespace RaldaTec.Tests
             await TestApp.Pick("Picker_catalog", "CAT-100");
             await TestApp.Pick("Picker_manufacturer", "Medline");
             await Press(await TestApp.Find<ImageButton>(b => true, "photo button"));
-            await TestApp.Tap(await TestApp.Find<ColorFrame>(f => f.Text == TextFields.Restock_ImageChoose_ColorFrame_photo, "take photo"));
+            var takePhoto = await TestApp.Find<ColorFrame>(f => f.Text == TextFields.Restock_ImageChoose_ColorFrame_photo, "take photo");
+            await TestApp.Tap(takePhoto);
+            await TestApp.Tap(takePhoto);   // a second tap while the popup closes
             await TestApp.Find<ProductImageView>(v => v.Source != null, "photo taken");   // after the catalog, whose change clears the picture
             await TestApp.Pick("Picker_hospital", "General Hospital");
             await TestApp.Pick("Picker_warehouse", "Surgery Store");

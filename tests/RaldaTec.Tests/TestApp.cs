@@ -29,8 +29,8 @@ namespace RaldaTec.Tests
 
         public static ServerState Server => StandInServer.State;
 
-        /// <summary>A fresh server state, the app's data cleared unless kept, then the app launched.</summary>
-        public static async Task Launch(bool keepData = false)
+        /// <summary>A fresh server state (changed by prepare, if given), the app's data cleared unless kept, then the app launched.</summary>
+        public static async Task Launch(bool keepData = false, Action<ServerState> prepare = null)
         {
             await OnMain(() => { foreach (var popup in PopupNavigation.Instance.PopupStack) PopupNavigation.Instance.RemovePageAsync(popup); });
             // A new start holds no reader link, as a new process would.
@@ -40,6 +40,7 @@ namespace RaldaTec.Tests
             if (server != null) await server.StopAsync();
             server = StandInServer.Start("http://127.0.0.1:0");
             Server.DeviceDelayMs = 0;
+            prepare?.Invoke(Server);
             if (!keepData && Directory.Exists(dataRoot)) Directory.Delete(dataRoot, true);
             Environment.SetEnvironmentVariable("RALDATEC_DATA", dataRoot);
             Xamarin.Essentials.Preferences.Set("server_address", StandInServer.Address);
