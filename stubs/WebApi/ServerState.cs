@@ -114,8 +114,7 @@ namespace WebApi
         public Dictionary<string, int> Tokens = new Dictionary<string, int>();
         /// <summary>Time the simulated tag/scale takes to complete a request (sync, zero, calibrate, measure).</summary>
         public int DeviceDelayMs = 2000;
-        // Status numbers (the app's Constants are missing in the repo; Done=3 and Synced=2 are fixed by
-        // WeightBinVM, the rest follows RestockOld's WEZ {Faild, InProcess, Done} and GetSyncStatusDesc).
+        // Status numbers, as the app's Constants.CalibrationStatus and Constants.RestockSyncStatus give them.
         public int CalibFailed = 1, CalibInProcess = 2, CalibDone = 3;
         public int SyncSentToReader = 1, SyncSynced = 2, SyncAtReader = 3;
 

@@ -37,8 +37,8 @@ namespace RaldaTec.Apps.Main.ViewModels
 
       // Labels are read from TextFields when the list is built, so texts loaded later do not
       // change an already built menu.
-      AppsMenuItems.Add(new MenuListItem() { ID = 3, Label = TextFields.Main_Home_MenuItem_count, Icon = GetImage("count.svg"), Visible = true });
-      AppsMenuItems.Add(new MenuListItem() { ID = 4, Label = TextFields.Main_Home_MenuItem_restock, Icon = GetImage("restock.svg"), Visible = false });
+      AppsMenuItems.Add(new MenuListItem() { ID = (int)Constants.Apps.COUNT, Label = TextFields.Main_Home_MenuItem_count, Icon = GetImage("count.svg"), Visible = true });
+      AppsMenuItems.Add(new MenuListItem() { ID = (int)Constants.Apps.RESTOCK, Label = TextFields.Main_Home_MenuItem_restock, Icon = GetImage("restock.svg"), Visible = false });
 
       // Not awaited: the page shows at once while catalogs load in the background, and any failure
       // in the load goes unobserved.

@@ -31,9 +31,9 @@ namespace RaldaTec.Apps.Main.ViewModels
 
       // IDs are not sequential; ID 2 is not used in this list, so handlers must match on ID, not
       // position.
-      MenuItems.Add(new MenuListItem() { ID = 1, Label = TextFields.Main_Menu_MenuItem_reader, Icon = GetImage("readerWave.svg"), Visible = true });
-      MenuItems.Add(new MenuListItem() { ID = 3, Label = TextFields.Main_Menu_MenuItem_about, Icon = GetImage("info.svg"), Visible = true });
-      MenuItems.Add(new MenuListItem() { ID = 4, Label = TextFields.Main_Menu_MenuItem_logout, Icon = GetImage("logout.svg"), Visible = true });
+      MenuItems.Add(new MenuListItem() { ID = (int)Constants.MenuItems.READER, Label = TextFields.Main_Menu_MenuItem_reader, Icon = GetImage("readerWave.svg"), Visible = true });
+      MenuItems.Add(new MenuListItem() { ID = (int)Constants.MenuItems.ABOUT, Label = TextFields.Main_Menu_MenuItem_about, Icon = GetImage("info.svg"), Visible = true });
+      MenuItems.Add(new MenuListItem() { ID = (int)Constants.MenuItems.LOGOUT, Label = TextFields.Main_Menu_MenuItem_logout, Icon = GetImage("logout.svg"), Visible = true });
     }
 
     private static ImageSource GetImage(string image_name)

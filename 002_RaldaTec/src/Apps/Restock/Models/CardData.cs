@@ -60,7 +60,7 @@ namespace RaldaTec.Apps.Restock.Models
                 CardWarehouse = await WebCommon.GetWarehouse(StockCard.WH_ID);
             }
             // Weight data is fetched only for a saved card of type 4.
-            if(StockCard.ID > 0 && StockCard.CardType == 4)
+            if(StockCard.ID > 0 && StockCard.CardType == (int)RestockCardType.Weight)
             {
                 WeightData = await WebRestock.GetWeight(StockCard.ID);
             }
@@ -92,14 +92,14 @@ namespace RaldaTec.Apps.Restock.Models
                 // A type 2 tag gives card type 4 (weight bin) and a type 1 tag gives card type 2;
                 // any other tag type gives 0.
                 if (ActiveTagData.tagType == 2)
-                    card_type = 4;
+                    card_type = (int)RestockCardType.Weight;
                 else if (ActiveTagData.tagType == 1)
-                    card_type = 2;
+                    card_type = (int)RestockCardType.Restock;
                 else
-                    card_type = 0;
+                    card_type = (int)RestockCardType.Printed;
             }
             else
-                card_type = 0;
+                card_type = (int)RestockCardType.Printed;
 
             // The default card keeps the previous card type, so a reset card stays the same kind.
             StockCard = new RestockCard

@@ -265,11 +265,11 @@ namespace RaldaTec.Apps.Restock.ViewModels
 				// Card types 2 and 0 report a status instead of a count: status 2 shows the par
 				// level, status 3 the reorder level, and any other status 0. This relies on
 				// InitData having set min and max first.
-				if (CardData.StockCard.CardType == 2 ||
-						CardData.StockCard.CardType == 0)
+				if (CardData.StockCard.CardType == (int)Constants.RestockCardType.Restock ||
+						CardData.StockCard.CardType == (int)Constants.RestockCardType.Printed)
 				{
 					if (CardData.StockCard.Status == 2) { StockCount_count = StockCount_max; }
-					else if (CardData.StockCard.Status == 3) { StockCount_count = StockCount_min; }
+					else if (CardData.StockCard.Status == (int)Constants.RestockRequestStatus.Minimum) { StockCount_count = StockCount_min; }
 					else { StockCount_count = 0; }
 				}
 				else { StockCount_count = CardData.StockCard.CurrentQuantity; }
@@ -303,7 +303,7 @@ namespace RaldaTec.Apps.Restock.ViewModels
 			while (process_active == processActive)
 			{
 				// Card type 0 skips the active tag request. The stock card must not be null here.
-				if (CardData.StockCard.CardType != 0)
+				if (CardData.StockCard.CardType != (int)Constants.RestockCardType.Printed)
 				{
 					ActiveTag active = await WebRestock.GetActiveTag(CardData.TagID);
 					if (active != null) { CardData.ActiveTagData = active; }

@@ -228,7 +228,7 @@ namespace RaldaTec.Apps.Restock.ViewModels
                 {
                     Constants.RestockCardType cardType = (Constants.RestockCardType)CardData.StockCard.CardType;
                     if (cardType == Constants.RestockCardType.Weight || cardType == Constants.RestockCardType.Restock ||
-                        cardType == Constants.RestockCardType.StockPick || cardType == 0)
+                        cardType == Constants.RestockCardType.StockPick || cardType == Constants.RestockCardType.Printed)
                     {
                         await page.NextBin();
                     }

@@ -51,12 +51,12 @@ namespace RaldaTec.Apps.Restock.ViewModels
             {
                 if (CardData.StockCard.Status == 2)
                 {
-                    CardData.StockCard.Status = 3;
+                    CardData.StockCard.Status = (int)Common.Settings.Constants.RestockRequestStatus.Minimum;
                     StockCount_count = CardData.StockCard.ReorderdQuantity;
                 }
                 else
                 {
-                    CardData.StockCard.Status = 5;
+                    CardData.StockCard.Status = (int)Common.Settings.Constants.RestockRequestStatus.Empty;
                     StockCount_count = 0;
                 }
                 CardData.StockCard.RestackCallDate = System.DateTime.Now;

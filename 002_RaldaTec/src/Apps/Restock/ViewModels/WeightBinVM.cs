@@ -24,7 +24,7 @@ namespace RaldaTec.Apps.Restock.ViewModels
             base.UpdateData();
 
             // Reset button
-            if (CardData.StockCard != null && CardData.StockCard.SyncStatus == 2 && !buttonCheckQuantityIsActive)
+            if (CardData.StockCard != null && CardData.StockCard.SyncStatus == (int)Common.Settings.Constants.RestockSyncStatus.Synced && !buttonCheckQuantityIsActive)
             {
                 page.ButtonCheckQuantityStyle(true);
                 buttonCheckQuantityIsActive = true;
@@ -34,8 +34,8 @@ namespace RaldaTec.Apps.Restock.ViewModels
             {
                 // The calibration notice stays visible until both zero-weight and item-weight
                 // statuses have reached 3.
-                InfoFrame_calibrateWeight_isVisible = !(CardData.WeightData.ZeroWeightStatus == 3 &&
-                    CardData.WeightData.ItemWeighStatus == 3);
+                InfoFrame_calibrateWeight_isVisible = !(CardData.WeightData.ZeroWeightStatus == (int)Common.Settings.Constants.CalibrationStatus.Done &&
+                    CardData.WeightData.ItemWeighStatus == (int)Common.Settings.Constants.CalibrationStatus.Done);
             }
         }
 

@@ -58,7 +58,7 @@ namespace RaldaTec.Apps.Restock.Views
 				// Card types 2 and 0 suggest taking what lies above the reorder level, e.g.
 				// current 12 and reorder 5 give 7. At or below it the whole current count is
 				// suggested, so 5 or 3 stay 5 or 3.
-				if (CardData.StockCard.CardType == 2 || CardData.StockCard.CardType == 0)
+				if (CardData.StockCard.CardType == (int)Constants.RestockCardType.Restock || CardData.StockCard.CardType == (int)Constants.RestockCardType.Printed)
 				{
 					if (CardData.StockCard.CurrentQuantity > CardData.StockCard.ReorderdQuantity)
 					{ qty = CardData.StockCard.CurrentQuantity - CardData.StockCard.ReorderdQuantity; }

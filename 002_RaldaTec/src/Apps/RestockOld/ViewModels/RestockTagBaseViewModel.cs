@@ -1,6 +1,7 @@
 using RaldaTec.Apps.RestockOld.Helpers;
 using RaldaTec.Apps.RestockOld.Views;
 using RaldaTec.Common.Models;
+using RaldaTec.Common.Settings;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -243,15 +244,15 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
             // Only 1, 2 and 3 have descriptions. Every other value, including 0, returns an empty
             // string.
             string syncDesc = "";
-            if (syncStatus == 1)
+            if (syncStatus == (int)Constants.RestockSyncStatus.SentToReader)
             {
                 syncDesc = TextFieldsOld.RestockTag_Master_SentToReader;
             }
-            else if (syncStatus == 2)
+            else if (syncStatus == (int)Constants.RestockSyncStatus.Synced)
             {
                 syncDesc = TextFieldsOld.RestockTag_Master_Synced;
             }
-            else if (syncStatus == 3)
+            else if (syncStatus == (int)Constants.RestockSyncStatus.AtReader)
             {
                 syncDesc = TextFieldsOld.RestockTag_Master_AtReader;
             }
