@@ -39,11 +39,11 @@ namespace RaldaTec.Apps.Logicount.ViewModels
             set => SetProperty(ref _picker_catalog_items, value);
         }
 
-		string _entry_bath_text = string.Empty;
-		public string Entry_bath_text
+		string _entry_batch_text = string.Empty;
+		public string Entry_batch_text
 		{
-			get => _entry_bath_text;
-			set => SetProperty(ref _entry_bath_text, value);
+			get => _entry_batch_text;
+			set => SetProperty(ref _entry_batch_text, value);
 		}
 
 		string _entry_tagID_text = string.Empty;
@@ -82,7 +82,7 @@ namespace RaldaTec.Apps.Logicount.ViewModels
         public void Button_next_Clicked()
         {
             Catalog = Picker_catalog_text;
-            Batch = Entry_bath_text;
+            Batch = Entry_batch_text;
             TagID = Entry_tagID_text;
             Unenrolled = Unenrolled_checked;
             Expired = Expired_checked;
