@@ -772,10 +772,10 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
         {
             try
             {
-                var result5 = WebAPIController.GetManufacturerItemExtCat(CurrentRestockingCard.HospID, CurrentRestockingCard.ManufacturerItem);
-                if (result5.Item2 == HttpStatusCode.OK && result5.Item1 != null)
+                var extCatResult = WebAPIController.GetManufacturerItemExtCat(CurrentRestockingCard.HospID, CurrentRestockingCard.ManufacturerItem);
+                if (extCatResult.Item2 == HttpStatusCode.OK && extCatResult.Item1 != null)
                 {
-                    Text_Extcatalog = result5.Item1.CatID;
+                    Text_Extcatalog = extCatResult.Item1.CatID;
                     CurrentRestockingCard.ExtCatalog = Text_Extcatalog;
                 }
             }

@@ -80,7 +80,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
         public void InitPage()
         {
             // Minus one means no status has been requested yet on this visit.
-            _RequestedStatus = (int)(-1);
+            _RequestedStatus = -1;
             OrderingItemsRowVis = false;
             LabelEmptyColor = DisabledColor;
             LabelMinColor = DisabledColor;

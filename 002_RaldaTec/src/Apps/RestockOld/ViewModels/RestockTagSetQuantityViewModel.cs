@@ -149,7 +149,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
 
 
             // Minus one means no status has been requested yet on this visit.
-            _RequestedStatus = (int)(-1);
+            _RequestedStatus = -1;
             OrderingItemsRowVis = false;
             Label_Quantity = TextFieldsOld.RestockTag_CurrentQty;
             // Starts at zero so SaveAndExit parses a number even when QuantitySet never ran.
@@ -194,7 +194,7 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
         {
             // Text that fails to parse sets the count to 0, so a blank or non-numeric entry orders
             // the full par quantity.
-            Int32.TryParse((String)Text_Quantity, out Current_Qty);
+            Int32.TryParse(Text_Quantity, out Current_Qty);
 
             if (Current_Qty < CurrentRestockingCard.ParQuantity)
             {
