@@ -10,7 +10,7 @@ using Platform = Xamarin.Forms.Platform.Android.Platform;
 
 namespace RaldaTec.Tests
 {
-    /// <summary>Logicount: location, new and resumed counts, results, locate and remove, search (J7 to J12).</summary>
+    /// <summary>Logicount: location, new and resumed counts, results, locate and remove, search.</summary>
     public class LogicountTests
     {
         const string A01 = "E28011700000020000000A01", A02 = "E28011700000020000000A02", A03 = "E28011700000020000000A03",

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RaldaTec.Tests
 {
-    /// <summary>Sign-in, home, menu, about and log out (J1, J2, J3, J5, J6).</summary>
+    /// <summary>Sign-in, home, menu, about and log out.</summary>
     public class MainTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using ZebraSdk;
 
 namespace RaldaTec.Tests
 {
-    /// <summary>Reader setup (J4) from the side menu.</summary>
+    /// <summary>Reader setup from the side menu.</summary>
     public class ReaderTests
     {
         const string Readers = "{\"readers\":[" +

@@ -10,7 +10,7 @@ using MainPage = RaldaTec.Apps.Restock.Views.MainPage;
 
 namespace RaldaTec.Tests
 {
-    /// <summary>Restock: NFC-tagged bins (J13 to J20).</summary>
+    /// <summary>Restock: NFC-tagged bins.</summary>
     public class RestockTests
     {
         /// <summary>Signs in and opens the Restock tile's scan page; server text fields may be added first.</summary>
