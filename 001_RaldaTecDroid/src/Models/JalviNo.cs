@@ -45,7 +45,7 @@ namespace RaldaTec.Droid.Models
             {
                 try
                 {
-                    return ( BEEP_VOLUME ) Preferences.Get( "beeper_volume_valvaVio", -1 );
+                    return ( BEEP_VOLUME ) Preferences.Get( "beeper_volume_valvaVio", ( int ) BEEP_VOLUME.UNDEFINED );
                 }
                 catch ( System.Exception ) { }
                 return BEEP_VOLUME.UNDEFINED;
