@@ -324,7 +324,7 @@ namespace RaldaTec.Droid.Models
                         {
                             string name = readers[ i ].ToString();
                             if ( name.StartsWith( "BTR-" ) )
-                                tempList.Add( readers[ i ].ToString() );
+                                tempList.Add( name );
                         }
                     }
 
@@ -374,20 +374,20 @@ namespace RaldaTec.Droid.Models
         {
         }
 
-        public void GPIControlMsg( int p0, int p1, int p2 )
+        public void GPIControlMsg( int gpiIndex, int gpiState, int startOrStop )
         {
             try
             {
                 // Per the start/stop edges set in ConfigureReaderAsync, 0 reports a pressed
                 // trigger and 1 a released one; any other value is ignored.
-                if ( p2 == 0 )
+                if ( startOrStop == 0 )
                 {
                     Task.Run( () =>
                     {
                         TriggerEvent?.Invoke( true );
                     } );
                 }
-                else if ( p2 == 1 )
+                else if ( startOrStop == 1 )
                 {
                     Task.Run( () =>
                     {
@@ -398,7 +398,7 @@ namespace RaldaTec.Droid.Models
             catch ( System.Exception ) { }
         }
 
-        public void OutPutTags( Tag_Model p0 )
+        public void OutPutTags( Tag_Model model )
         {
             // Tag callbacks come from the reader library; handlers run on a pool thread, not the
             // UI thread.
@@ -408,9 +408,9 @@ namespace RaldaTec.Droid.Models
                 {
                     var tag = new Common.Models.TagRFID()
                     {
-                        TagID = p0.Epc,
-                        PeakRSSI = ( short ) p0.RSSI(),
-                        Proximity = ( short ) p0.RSSI()
+                        TagID = model.Epc,
+                        PeakRSSI = ( short ) model.RSSI(),
+                        Proximity = ( short ) model.RSSI()
                     };
 
                     TagReadEvent?.Invoke( tag );
