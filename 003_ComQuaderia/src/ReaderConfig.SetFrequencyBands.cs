@@ -44,9 +44,9 @@ namespace Com.Quaderia
                 // the n_ callback, so a virtual call from here would loop back into that override.
                 // The nonvirtual call on ThresholdClass runs the Java base implementation instead.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_FCC_902_to_928MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_FCC_902_to_928MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_FCC_902_to_928MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_FCC_902_to_928MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 // The reader's result code is returned as Java produced it. This wrapper does not
                 // interpret it.
                 return __ret;
@@ -115,9 +115,9 @@ namespace Com.Quaderia
                 // Same subclass check as above. It prevents a managed override from calling back
                 // into itself through Java.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_GB_840_to_845MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_GB_840_to_845MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_840_to_845MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_840_to_845MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 return __ret;
             }
             finally
@@ -170,9 +170,9 @@ namespace Com.Quaderia
                 // A plain virtual call is made only when the runtime type is exactly the bound
                 // type. Subclasses go through the nonvirtual Java base call.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_GB_920_to_925MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_GB_920_to_925MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_920_to_925MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_920_to_925MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 return __ret;
             }
             finally
@@ -222,9 +222,9 @@ namespace Com.Quaderia
                 // Same dispatch rule as the other variants, to avoid re-entering a managed
                 // override.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_GB_920_to_925MHz_and_GB_840_to_845MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_GB_920_to_925MHz_and_GB_840_to_845MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_920_to_925MHz_and_GB_840_to_845MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_GB_920_to_925MHz_and_GB_840_to_845MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 return __ret;
             }
             finally
@@ -274,9 +274,9 @@ namespace Com.Quaderia
                 int __ret;
                 // Exact-type check before choosing virtual or nonvirtual dispatch.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_IDN_923_to_925MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_IDN_923_to_925MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_IDN_923_to_925MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_IDN_923_to_925MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 return __ret;
             }
             finally
@@ -327,9 +327,9 @@ namespace Com.Quaderia
                 // Subclasses call the Java base implementation directly, so their own override is
                 // not re-entered.
                 if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, id_SetReaderWorkFrequency_JPN_916_to_921MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
+                    __ret = JNIEnv.CallIntMethod(Handle, id_SetReaderWorkFrequency_JPN_916_to_921MHz_Ljava_lang_String_Lcom_quaderia_Enumeration_eWF_Mode_Ljava_util_ArrayList_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(((global::Com.Quaderia.ReaderConfig)this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_JPN_916_to_921MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderWorkFrequency_JPN_916_to_921MHz", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eWF_Mode;Ljava/util/ArrayList;)I"), __args);
                 return __ret;
             }
             finally
