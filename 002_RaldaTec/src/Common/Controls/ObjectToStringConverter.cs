@@ -42,13 +42,13 @@ namespace RaldaTec.Common.Controls
                     return (string)item;
                 }
 
-                var props = item.GetType().GetProperty(name);
-                if (props == null)
+                var prop = item.GetType().GetProperty(name);
+                if (prop == null)
                 {
                     return string.Empty;
                 }
                 
-                var value = props.GetValue(item);
+                var value = prop.GetValue(item);
                 if (value == null)
                 {
                     return string.Empty;

@@ -466,10 +466,9 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                             {
                                 GetGeneralManufacturer();
                             }
-                            List<DPManufItem> tItemList = itemListResult.Item1;
                             List<SearchObject> SearchObjList = new List<SearchObject>();
 
-                            foreach (var item in tItemList)
+                            foreach (var item in itemListResult.Item1)
                             {
                                 // Items from the general manufacturer are listed only when they
                                 // belong to this card's hospital. Items from all other
@@ -593,10 +592,9 @@ namespace RaldaTec.Apps.RestockOld.ViewModels
                             {
                                 GetGeneralManufacturer();
                             }
-                            List<DPManufItem> tItemList = itemListResult.Item1;
                             List<SearchObject> SearchObjList = new List<SearchObject>();
 
-                            foreach (var item in tItemList)
+                            foreach (var item in itemListResult.Item1)
                             {
                                 if (item.ManufID != ManufacturerGeneral.ManufID || (item.ManufID == ManufacturerGeneral.ManufID && item.HospIDIncludedInCatID == CurrentRestockingCard.HospID))
                                 {

@@ -19,7 +19,7 @@ namespace RaldaTec.Apps.RestockOld.Views
         public event EventHandler<SearchObjectSelectedEventArgs> ItemSelected;
 
         private readonly SearchBarRealtimeXamlVM viewModel;
-        public SearchBarRealtimeXamlPage(bool Heb, List<SearchObject> vs, string searchHeader)
+        public SearchBarRealtimeXamlPage(bool Heb, List<SearchObject> searchList, string searchHeader)
         {
             InitializeComponent();
 
@@ -40,7 +40,7 @@ namespace RaldaTec.Apps.RestockOld.Views
 
             BindingContext = viewModel = new SearchBarRealtimeXamlVM(searchHeader,
               searchToken,
-              vs, Heb);
+              searchList, Heb);
             // Fills the list before any typing; the search bar starts with no text, so this shows
             // whatever the view model returns for an empty query.
             searchResults.ItemsSource = viewModel.GetSearchResults(searchBar.Text);
