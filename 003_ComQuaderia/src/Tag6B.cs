@@ -89,9 +89,9 @@ namespace Com.Quaderia {
 		{
 			if (id_Get6B_Ljava_lang_String_III == IntPtr.Zero)
 				id_Get6B_Ljava_lang_String_III = JNIEnv.GetStaticMethodID (class_ref, "Get6B", "(Ljava/lang/String;III)I");
-			// The cast is to string only for the compiler; a null ConnID is passed on to NewString
-			// as is, and whatever it returns goes to Java unchecked.
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
+			// A null ConnID is passed on to NewString as is, and whatever it returns goes to Java
+			// unchecked.
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
 			try {
 				// The int result comes straight from the Java library; this wrapper neither checks
 				// nor translates it, so callers must interpret it.
@@ -112,7 +112,7 @@ namespace Com.Quaderia {
 				id_Get6B_UserData_Ljava_lang_String_IIIII = JNIEnv.GetStaticMethodID (class_ref, "Get6B_UserData", "(Ljava/lang/String;IIIII)I");
 			// Argument order must match the JNI signature exactly, since JValues are positional
 			// and the descriptor is not checked against them at compile time.
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
 			try {
 				int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_Get6B_UserData_Ljava_lang_String_IIIII, new JValue (native_ConnID), new JValue (antNum), new JValue (readType), new JValue (readerContent), new JValue (readStart), new JValue (readLen));
 				return __ret;
@@ -129,10 +129,10 @@ namespace Com.Quaderia {
 			// because they store the same value.
 			if (id_Get6B_UserData_MatchTID_Ljava_lang_String_IIIIILjava_lang_String_ == IntPtr.Zero)
 				id_Get6B_UserData_MatchTID_Ljava_lang_String_IIIIILjava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "Get6B_UserData_MatchTID", "(Ljava/lang/String;IIIIILjava/lang/String;)I");
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
 			// Both strings are created before the try, so if the second NewString throws, the
 			// first local ref is not released by this finally.
-			IntPtr native_sMatchData = JNIEnv.NewString ((string) sMatchData);
+			IntPtr native_sMatchData = JNIEnv.NewString (sMatchData);
 			try {
 				int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_Get6B_UserData_MatchTID_Ljava_lang_String_IIIIILjava_lang_String_, new JValue (native_ConnID), new JValue (antNum), new JValue (readType), new JValue (readerContent), new JValue (readStart), new JValue (readLen), new JValue (native_sMatchData));
 				return __ret;
@@ -150,8 +150,8 @@ namespace Com.Quaderia {
 		{
 			if (id_GetLock6B_State_Ljava_lang_String_ILjava_lang_String_I == IntPtr.Zero)
 				id_GetLock6B_State_Ljava_lang_String_ILjava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "GetLock6B_State", "(Ljava/lang/String;ILjava/lang/String;I)Ljava/lang/String;");
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
-			IntPtr native_sTID = JNIEnv.NewString ((string) sTID);
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
+			IntPtr native_sTID = JNIEnv.NewString (sTID);
 			try {
 				// TransferLocalRef hands the returned Java string's local ref to GetString, which
 				// releases it after copying; deleting it again here would be a double free.
@@ -171,8 +171,8 @@ namespace Com.Quaderia {
 			// one returns int, the state query returns a Java string.
 			if (id_Lock6B_Ljava_lang_String_ILjava_lang_String_I == IntPtr.Zero)
 				id_Lock6B_Ljava_lang_String_ILjava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "Lock6B", "(Ljava/lang/String;ILjava/lang/String;I)I");
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
-			IntPtr native_sTID = JNIEnv.NewString ((string) sTID);
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
+			IntPtr native_sTID = JNIEnv.NewString (sTID);
 			try {
 				int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_Lock6B_Ljava_lang_String_ILjava_lang_String_I, new JValue (native_ConnID), new JValue (antNum), new JValue (native_sTID), new JValue (lockIndex));
 				return __ret;
@@ -188,11 +188,11 @@ namespace Com.Quaderia {
 		{
 			if (id_Write6B_Ljava_lang_String_ILjava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
 				id_Write6B_Ljava_lang_String_ILjava_lang_String_ILjava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "Write6B", "(Ljava/lang/String;ILjava/lang/String;ILjava/lang/String;)I");
-			IntPtr native_ConnID = JNIEnv.NewString ((string) ConnID);
-			IntPtr native_sTID = JNIEnv.NewString ((string) sTID);
+			IntPtr native_ConnID = JNIEnv.NewString (ConnID);
+			IntPtr native_sTID = JNIEnv.NewString (sTID);
 			// Three local refs are held at once during a write; all three are released in the
 			// finally below.
-			IntPtr native_sWriteData = JNIEnv.NewString ((string) sWriteData);
+			IntPtr native_sWriteData = JNIEnv.NewString (sWriteData);
 			try {
 				// sTID and sWriteData travel as Java strings; any format they must follow is
 				// decided by the Java library, not here.
