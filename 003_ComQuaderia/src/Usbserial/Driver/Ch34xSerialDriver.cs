@@ -232,9 +232,9 @@ namespace Com.Quaderia.Usbserial.Driver
                         // Ch34xSerialDriver. Otherwise the constructor lookup on the subclass's
                         // Java peer would not match.
                         SetHandle (
-                                JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V", __args),
+                                JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V", __args),
                                 JniHandleOwnership.TransferLocalRef);
-                        JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V", __args);
+                        JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V", __args);
                         return;
                     }
 
