@@ -29,27 +29,26 @@ namespace Com.Quaderia
                     id_GetANTPowerParam2_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetANTPowerParam2", "(Ljava/lang/String;)Ljava/lang/String;");
                 // A null ConnID is passed to NewString as is; whether the Java side accepts a null
                 // connection ID is up to the SDK.
-                IntPtr intPtr = JNIEnv.NewString(ConnID);
+                IntPtr native_ConnID = JNIEnv.NewString(ConnID);
                 try
                 {
                     // The JValue argument array lives on the stack, so it is valid only during
                     // this call. Its length must match the parameter count in the JNI signature.
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_ConnID);
                     // When the runtime type is exactly the registered binding type, a virtual JNI
                     // call is made with the cached method ID. For a managed subclass, a nonvirtual
                     // call on ThresholdClass is made instead. Calling virtually from a subclass
                     // would reach the Java-side override, which calls back into the managed
                     // override and could recurse without end.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetANTPowerParam2", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetANTPowerParam2_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetANTPowerParam2", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetANTPowerParam2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
                     // The argument string is a JNI local reference created by NewString. It is
                     // freed in finally so it is released even when the Java call throws, since
                     // local references in a long-lived native frame do not go away by themselves.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_ConnID);
                 }
         }
         #region 天线驻波比
@@ -87,24 +86,23 @@ namespace Com.Quaderia
         {
                 if (id_GetAntennaStandingWaveRatio_Ljava_lang_String_I == IntPtr.Zero)
                     id_GetAntennaStandingWaveRatio_Ljava_lang_String_I = JNIEnv.GetMethodID(class_ref, "GetAntennaStandingWaveRatio", "(Ljava/lang/String;I)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
                     // There are two slots, in signature order: the connection ID string first,
                     // then the antenna number as a Java int.
-                    JValue* intPtr2 = stackalloc JValue[2];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[2];
+                    __args[0] = new JValue(native_connID);
                     // antNo is passed as is, with no range check here. Whether an antenna number
                     // exists is decided by the reader SDK.
-                    intPtr2[1] = new JValue(antNo);
+                    __args[1] = new JValue(antNo);
                     // The nonvirtual lookup is not cached, so a subclass pays for a GetMethodID on
                     // every call.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetAntennaStandingWaveRatio", "(Ljava/lang/String;I)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetAntennaStandingWaveRatio_Ljava_lang_String_I, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetAntennaStandingWaveRatio", "(Ljava/lang/String;I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetAntennaStandingWaveRatio_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -133,17 +131,16 @@ namespace Com.Quaderia
                 // registered against.
                 if (id_GetBreakPointCacheTag_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetBreakPointCacheTag_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetBreakPointCacheTag", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetBreakPointCacheTag", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetBreakPointCacheTag_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetBreakPointCacheTag", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetBreakPointCacheTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -169,19 +166,18 @@ namespace Com.Quaderia
         {
                 if (id_GetBreakPointUpload_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetBreakPointUpload_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetBreakPointUpload", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The result string is copied into managed memory before the local reference
                     // is released, so it stays valid after the finally block runs.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetBreakPointUpload", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetBreakPointUpload_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetBreakPointUpload", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetBreakPointUpload_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -207,19 +203,18 @@ namespace Com.Quaderia
         {
                 if (id_GetCustomCode_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetCustomCode_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetCustomCode", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The wrapper returns the SDK's string unchanged; no parsing or validation of
                     // the custom code happens here.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetCustomCode", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetCustomCode_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetCustomCode", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetCustomCode_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -251,19 +246,18 @@ namespace Com.Quaderia
         {
                 if (id_GetDHCP_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetDHCP_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetDHCP", "(Ljava/lang/String;)Ljava/lang/Boolean;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // GetObject takes over the local reference and either wraps it in a peer or
                     // reuses an existing one. When Java returns null, the result here is null.
-                    Java.Lang.Boolean result = ((!(GetType() == ThresholdType)) ? Java.Lang.Object.GetObject<Java.Lang.Boolean>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetDHCP", "(Ljava/lang/String;)Ljava/lang/Boolean;"), intPtr2), JniHandleOwnership.TransferLocalRef) : Java.Lang.Object.GetObject<Java.Lang.Boolean>(JNIEnv.CallObjectMethod(base.Handle, id_GetDHCP_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? Java.Lang.Object.GetObject<Java.Lang.Boolean>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetDHCP", "(Ljava/lang/String;)Ljava/lang/Boolean;"), __args), JniHandleOwnership.TransferLocalRef) : Java.Lang.Object.GetObject<Java.Lang.Boolean>(JNIEnv.CallObjectMethod(base.Handle, id_GetDHCP_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -288,19 +282,18 @@ namespace Com.Quaderia
         {
                 if (id_GetDataOutputFormat_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetDataOutputFormat_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetDataOutputFormat", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The output format is returned as the raw SDK string. Interpreting it is left
                     // to the caller.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetDataOutputFormat", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetDataOutputFormat_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetDataOutputFormat", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetDataOutputFormat_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -325,19 +318,18 @@ namespace Com.Quaderia
         {
                 if (id_GetEPCBaseBandParam_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetEPCBaseBandParam_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetEPCBaseBandParam", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(ConnID);
+                IntPtr native_ConnID = JNIEnv.NewString(ConnID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_ConnID);
                     // The baseband parameters come back as one string. Its layout is defined by
                     // the SDK and is not checked here.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetEPCBaseBandParam", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetEPCBaseBandParam_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetEPCBaseBandParam", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetEPCBaseBandParam_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_ConnID);
                 }
         }
         #endregion
@@ -363,20 +355,19 @@ namespace Com.Quaderia
         {
                 if (id_GetEPCBaseExpandBandParam_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetEPCBaseExpandBandParam_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetEPCBaseExpandBandParam", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // This follows the same call pattern as the baseband query, but it uses its
                     // own cached method ID. The two IDs must not be shared, because the Java
                     // method names differ.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetEPCBaseExpandBandParam", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetEPCBaseExpandBandParam_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetEPCBaseExpandBandParam", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetEPCBaseExpandBandParam_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
 
@@ -402,19 +393,18 @@ namespace Com.Quaderia
         {
                 if (id_GetGBGardner_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetGBGardner_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetGBGardner", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The name is kept exactly as the Java method declares it; renaming it here
                     // would break the JNI lookup.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetGBGardner", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetGBGardner_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetGBGardner", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetGBGardner_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
@@ -440,19 +430,18 @@ namespace Com.Quaderia
         {
                 if (id_GetHeartbeatSetting_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetHeartbeatSetting_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetHeartbeatSetting", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The heartbeat setting is read-only through this wrapper and is passed back
                     // unchanged.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetHeartbeatSetting", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetHeartbeatSetting_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetHeartbeatSetting", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetHeartbeatSetting_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
 
@@ -478,19 +467,18 @@ namespace Com.Quaderia
         {
                 if (id_GetRFIDTemperature_Ljava_lang_String_ == IntPtr.Zero)
                     id_GetRFIDTemperature_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "GetRFIDTemperature", "(Ljava/lang/String;)Ljava/lang/String;");
-                IntPtr intPtr = JNIEnv.NewString(connID);
+                IntPtr native_connID = JNIEnv.NewString(connID);
                 try
                 {
-                    JValue* intPtr2 = stackalloc JValue[1];
-                    intPtr2[0] = new JValue(intPtr);
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_connID);
                     // The temperature is returned as text; any conversion to a number is up to the
                     // caller.
-                    string result = ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetRFIDTemperature", "(Ljava/lang/String;)Ljava/lang/String;"), intPtr2), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetRFIDTemperature_Ljava_lang_String_, intPtr2), JniHandleOwnership.TransferLocalRef));
-                    return result;
+                    return ((!(GetType() == ThresholdType)) ? JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "GetRFIDTemperature", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef) : JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, id_GetRFIDTemperature_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_connID);
                 }
         }
         #endregion
