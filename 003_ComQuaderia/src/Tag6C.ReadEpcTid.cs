@@ -21,33 +21,33 @@ namespace Com.Quaderia
             // fail at runtime.
             if (id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_II == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_II = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;II)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
             int result;
             try
             {
                 // The arguments go into a stack-allocated JValue array whose order and length must
                 // match the JNI signature exactly. JNI does not check the argument types, so a
                 // wrong slot or count sends garbage to Java instead of throwing an error.
-                JValue* ptr = stackalloc JValue[5];
+                JValue* __args = stackalloc JValue[5];
                 // The connection ID is passed as a Java string handle, not as a managed string.
                 // The slot order used here (connection, antenna, read type, start, length) must
                 // stay in line with the signature string.
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
                 // The return value is the vendor library's int status and is passed back
                 // unchanged. This wrapper does not read the tag data itself, so callers get EPC,
                 // TID and reserved memory through the library's own result path.
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_II, ptr);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_II, __args);
             }
             finally
             {
                 // JNI local references live until control returns to Java, and the local reference
                 // table is limited in size. Deleting each string handle in finally keeps repeated
                 // reads in a polling loop from filling that table, even when the Java call throws.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_ConnID);
             }
             // antNum and readType are Java enum objects, and only their handles are in the JValue
             // array. KeepAlive holds the managed wrappers until after the call so the Java objects
@@ -65,29 +65,29 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;IILjava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
             // The access password is converted to a Java string before the try block, together
             // with the connection ID. Both handles are released in finally, so the number of
             // NewString calls must always match the number of DeleteLocalRef calls.
-            IntPtr intPtr2 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[6];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
                 // The password goes last, after the reserved-memory start and length, matching the
                 // trailing Ljava/lang/String in the signature.
-                ptr[5] = new JValue(intPtr2);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_, ptr);
+                __args[5] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_ConnID);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(antNum);
             GC.KeepAlive(readType);
@@ -102,26 +102,26 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID_MacthEPC", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;IILjava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
             // sEPC is the EPC filter; only tags whose EPC matches it are reported. It takes slot
             // 5, right after the two read-range ints.
-            IntPtr intPtr2 = JNIEnv.NewString(sEPC);
+            IntPtr native_sEPC = JNIEnv.NewString(sEPC);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[6];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
-                ptr[5] = new JValue(intPtr2);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
+                __args[5] = new JValue(native_sEPC);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_ConnID);
+                JNIEnv.DeleteLocalRef(native_sEPC);
             }
             GC.KeepAlive(antNum);
             GC.KeepAlive(readType);
@@ -136,29 +136,29 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID_MacthEPC", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;IILjava/lang/String;Ljava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
-            IntPtr intPtr2 = JNIEnv.NewString(sEPC);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
+            IntPtr native_sEPC = JNIEnv.NewString(sEPC);
             // Three string handles are created here: the connection ID, the EPC filter and the
             // password. Each one gets its own DeleteLocalRef in finally.
-            IntPtr intPtr3 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[7];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
-                ptr[5] = new JValue(intPtr2);
-                ptr[6] = new JValue(intPtr3);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_Ljava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[7];
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
+                __args[5] = new JValue(native_sEPC);
+                __args[6] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthEPC_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_Ljava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_ConnID);
+                JNIEnv.DeleteLocalRef(native_sEPC);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(antNum);
             GC.KeepAlive(readType);
@@ -173,27 +173,27 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_I == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_I = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID_MacthTID", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;IILjava/lang/String;I)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
             // sTID is the TID filter. It is followed by matchWordStartIndex, which tells the
             // reader where in the TID the match begins.
-            IntPtr intPtr2 = JNIEnv.NewString(sTID);
+            IntPtr native_sTID = JNIEnv.NewString(sTID);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[7];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
-                ptr[5] = new JValue(intPtr2);
-                ptr[6] = new JValue(matchWordStartIndex);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_I, ptr);
+                JValue* __args = stackalloc JValue[7];
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
+                __args[5] = new JValue(native_sTID);
+                __args[6] = new JValue(matchWordStartIndex);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_I, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_ConnID);
+                JNIEnv.DeleteLocalRef(native_sTID);
             }
             GC.KeepAlive(antNum);
             GC.KeepAlive(readType);
@@ -208,30 +208,30 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ILjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_ReservedData_TID_MacthTID", "(Ljava/lang/String;Lcom/quaderia/Enumeration/eAntennaNo;Lcom/quaderia/Enumeration/eReadType;IILjava/lang/String;ILjava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(ConnID);
-            IntPtr intPtr2 = JNIEnv.NewString(sTID);
+            IntPtr native_ConnID = JNIEnv.NewString(ConnID);
+            IntPtr native_sTID = JNIEnv.NewString(sTID);
             // This overload makes eight slots: five shared read arguments, the TID filter, the
             // match offset and the password.
-            IntPtr intPtr3 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[8];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNum);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(readStart);
-                ptr[4] = new JValue(readLen);
-                ptr[5] = new JValue(intPtr2);
-                ptr[6] = new JValue(matchWordStartIndex);
-                ptr[7] = new JValue(intPtr3);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ILjava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[8];
+                __args[0] = new JValue(native_ConnID);
+                __args[1] = new JValue(antNum);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(readStart);
+                __args[4] = new JValue(readLen);
+                __args[5] = new JValue(native_sTID);
+                __args[6] = new JValue(matchWordStartIndex);
+                __args[7] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_ReservedData_TID_MacthTID_Ljava_lang_String_Lcom_quaderia_Enumeration_eAntennaNo_Lcom_quaderia_Enumeration_eReadType_IILjava_lang_String_ILjava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_ConnID);
+                JNIEnv.DeleteLocalRef(native_sTID);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(antNum);
             GC.KeepAlive(readType);
@@ -251,19 +251,19 @@ namespace Com.Quaderia
                 id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;)I");
             // Only the connection ID is a string in this overload, so exactly one local reference
             // is created and one is released.
-            IntPtr intPtr = JNIEnv.NewString(connID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[3];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_, ptr);
+                JValue* __args = stackalloc JValue[3];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_connID);
             }
             // readType is the only Java object argument left in this overload. antNo is an int,
             // copied by value into the JValue array.
@@ -279,24 +279,24 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
             // The password is the fourth argument and goes in the last slot, matching the
             // signature's trailing Ljava/lang/String.
-            IntPtr intPtr2 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[4];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[4];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(readType);
             return result;
@@ -310,24 +310,24 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchEPC", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
             // This overload has no match offset, so the EPC filter uses whatever position the Java
             // library takes by default.
-            IntPtr intPtr2 = JNIEnv.NewString(sEPC);
+            IntPtr native_sEPC = JNIEnv.NewString(sEPC);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[4];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[4];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sEPC);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sEPC);
             }
             GC.KeepAlive(readType);
             return result;
@@ -343,23 +343,23 @@ namespace Com.Quaderia
             // the four-argument overload's field because the two signatures differ.
             if (id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I == IntPtr.Zero)
                 id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchEPC", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;I)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
-            IntPtr intPtr2 = JNIEnv.NewString(sEPC);
+            IntPtr native_connID = JNIEnv.NewString(connID);
+            IntPtr native_sEPC = JNIEnv.NewString(sEPC);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[5];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                ptr[4] = new JValue(matchWordStartIndex);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I, ptr);
+                JValue* __args = stackalloc JValue[5];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sEPC);
+                __args[4] = new JValue(matchWordStartIndex);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sEPC);
             }
             GC.KeepAlive(readType);
             return result;
@@ -373,28 +373,28 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchEPC", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;ILjava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
-            IntPtr intPtr2 = JNIEnv.NewString(sEPC);
+            IntPtr native_connID = JNIEnv.NewString(connID);
+            IntPtr native_sEPC = JNIEnv.NewString(sEPC);
             // This overload creates three string handles: the connection ID, the EPC filter and
             // the password. All three are freed in finally in the order they were created.
-            IntPtr intPtr3 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[6];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                ptr[4] = new JValue(matchWordStartIndex);
-                ptr[5] = new JValue(intPtr3);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sEPC);
+                __args[4] = new JValue(matchWordStartIndex);
+                __args[5] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchEPC_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sEPC);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(readType);
             return result;
@@ -408,24 +408,24 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchTID", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
             // sTID is sent in the same slot that the EPC overloads use for sEPC. Only the Java
             // method name shows which memory bank the filter is compared against.
-            IntPtr intPtr2 = JNIEnv.NewString(sTID);
+            IntPtr native_sTID = JNIEnv.NewString(sTID);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[4];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[4];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sTID);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sTID);
             }
             GC.KeepAlive(readType);
             return result;
@@ -441,23 +441,23 @@ namespace Com.Quaderia
             // signature are kept separate from the overloads without the offset.
             if (id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I == IntPtr.Zero)
                 id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchTID", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;I)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
-            IntPtr intPtr2 = JNIEnv.NewString(sTID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
+            IntPtr native_sTID = JNIEnv.NewString(sTID);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[5];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                ptr[4] = new JValue(matchWordStartIndex);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I, ptr);
+                JValue* __args = stackalloc JValue[5];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sTID);
+                __args[4] = new JValue(matchWordStartIndex);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_I, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sTID);
             }
             GC.KeepAlive(readType);
             return result;
@@ -471,28 +471,28 @@ namespace Com.Quaderia
         {
             if (id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
                 id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "GetEPC_TID_MatchTID", "(Ljava/lang/String;ILcom/quaderia/Enumeration/eReadType;Ljava/lang/String;ILjava/lang/String;)I");
-            IntPtr intPtr = JNIEnv.NewString(connID);
-            IntPtr intPtr2 = JNIEnv.NewString(sTID);
+            IntPtr native_connID = JNIEnv.NewString(connID);
+            IntPtr native_sTID = JNIEnv.NewString(sTID);
             // The password is the last argument and the third string handle. It is created before
             // the try block along with the other two, and all three are deleted in finally.
-            IntPtr intPtr3 = JNIEnv.NewString(accessPassword);
+            IntPtr native_accessPassword = JNIEnv.NewString(accessPassword);
             int result;
             try
             {
-                JValue* ptr = stackalloc JValue[6];
-                ptr[0] = new JValue(intPtr);
-                ptr[1] = new JValue(antNo);
-                ptr[2] = new JValue(readType);
-                ptr[3] = new JValue(intPtr2);
-                ptr[4] = new JValue(matchWordStartIndex);
-                ptr[5] = new JValue(intPtr3);
-                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_, ptr);
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(native_connID);
+                __args[1] = new JValue(antNo);
+                __args[2] = new JValue(readType);
+                __args[3] = new JValue(native_sTID);
+                __args[4] = new JValue(matchWordStartIndex);
+                __args[5] = new JValue(native_accessPassword);
+                result = JNIEnv.CallStaticIntMethod(class_ref, id_GetEPC_TID_MatchTID_Ljava_lang_String_ILcom_quaderia_Enumeration_eReadType_Ljava_lang_String_ILjava_lang_String_, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_connID);
+                JNIEnv.DeleteLocalRef(native_sTID);
+                JNIEnv.DeleteLocalRef(native_accessPassword);
             }
             GC.KeepAlive(readType);
             return result;
