@@ -26,12 +26,12 @@ namespace Com.Quaderia {
 			// the method. DoNotTransfer leaves ownership of every incoming handle with the JNI
 			// frame, so nothing here deletes them.
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Quaderia.Enumeration.EWF_Mode p1 = global::Java.Lang.Object.GetObject<global::Com.Quaderia.Enumeration.EWF_Mode> (native_wfMode, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string connID = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Quaderia.Enumeration.EWF_Mode wfMode = global::Java.Lang.Object.GetObject<global::Com.Quaderia.Enumeration.EWF_Mode> (native_wfMode, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// FromJniHandle wraps the Java list and does not copy it. The wrapper is only good
 			// while the incoming handle lives, which is the length of this call.
-			global::System.Collections.Generic.IList<global::Com.Quaderia.Enumeration.ETW_922_to_927MHz> p2 = global::Android.Runtime.JavaList<global::Com.Quaderia.Enumeration.ETW_922_to_927MHz>.FromJniHandle (native_ListTW_922_to_927MHz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetReaderWorkFrequency_TWN_922_to_927MHz (p0, p1, p2);
+			global::System.Collections.Generic.IList<global::Com.Quaderia.Enumeration.ETW_922_to_927MHz> ListTW_922_to_927MHz = global::Android.Runtime.JavaList<global::Com.Quaderia.Enumeration.ETW_922_to_927MHz>.FromJniHandle (native_ListTW_922_to_927MHz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetReaderWorkFrequency_TWN_922_to_927MHz (connID, wfMode, ListTW_922_to_927MHz);
 			return __ret;
 		}
 
@@ -42,11 +42,11 @@ namespace Com.Quaderia {
 			// Same entry path as the TWN band: the Java this is mapped back to its managed peer
 			// before the virtual override is called.
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Quaderia.Enumeration.EWF_Mode p1 = global::Java.Lang.Object.GetObject<global::Com.Quaderia.Enumeration.EWF_Mode> (native_wfMode, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string connID = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Quaderia.Enumeration.EWF_Mode wfMode = global::Java.Lang.Object.GetObject<global::Com.Quaderia.Enumeration.EWF_Mode> (native_wfMode, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Like the TWN list, this one wraps the Java handle and is only good during this call.
-			global::System.Collections.Generic.IList<global::Com.Quaderia.Enumeration.ERUS_866_to_867MHz> p2 = global::Android.Runtime.JavaList<global::Com.Quaderia.Enumeration.ERUS_866_to_867MHz>.FromJniHandle (native_ListRUS_866_to_867MHz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetReaderWorkFrequency_RUS_866_to_867MHz (p0, p1, p2);
+			global::System.Collections.Generic.IList<global::Com.Quaderia.Enumeration.ERUS_866_to_867MHz> ListRUS_866_to_867MHz = global::Android.Runtime.JavaList<global::Com.Quaderia.Enumeration.ERUS_866_to_867MHz>.FromJniHandle (native_ListRUS_866_to_867MHz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetReaderWorkFrequency_RUS_866_to_867MHz (connID, wfMode, ListRUS_866_to_867MHz);
 			return __ret;
 		}
 
@@ -140,10 +140,10 @@ namespace Com.Quaderia {
 		static int n_SetTagUpdateParam_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_ConnID, int repeatTimeFilter, int RSSIFilter)
 		{
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string ConnID = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The two int filters come through as plain JNI ints, so they need no conversion and
 			// no cleanup.
-			int __ret = __this.SetTagUpdateParam (p0, repeatTimeFilter, RSSIFilter);
+			int __ret = __this.SetTagUpdateParam (ConnID, repeatTimeFilter, RSSIFilter);
 			return __ret;
 		}
 
@@ -189,11 +189,11 @@ namespace Com.Quaderia {
 		static IntPtr n_SetUDPParams_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_connID, IntPtr native_param)
 		{
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_param, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string connID = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string param = JNIEnv.GetString (native_param, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// NewString makes a new local reference. It is returned to Java, which takes over that
 			// handle.
-			IntPtr __ret = JNIEnv.NewString (__this.SetUDPParams (p0, p1));
+			IntPtr __ret = JNIEnv.NewString (__this.SetUDPParams (connID, param));
 			return __ret;
 		}
 
@@ -240,11 +240,11 @@ namespace Com.Quaderia {
 		static IntPtr n_SetWhitelistLabelAction_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_connID, IntPtr native_param)
 		{
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_param, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string connID = JNIEnv.GetString (native_connID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string param = JNIEnv.GetString (native_param, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The managed result is turned into a new Java string, which goes back as the return
 			// value to the Java caller.
-			IntPtr __ret = JNIEnv.NewString (__this.SetWhitelistLabelAction (p0, p1));
+			IntPtr __ret = JNIEnv.NewString (__this.SetWhitelistLabelAction (connID, param));
 			return __ret;
 		}
 
@@ -291,11 +291,11 @@ namespace Com.Quaderia {
 		static int n_SetWiFiSwitch_Ljava_lang_String_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ConnID, IntPtr native_isOpen)
 		{
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string ConnID = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// isOpen is kept as a Java Boolean object. A null handle can reach the managed
 			// override as it is.
-			global::Java.Lang.Boolean p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_isOpen, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetWiFiSwitch (p0, p1);
+			global::Java.Lang.Boolean isOpen = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_isOpen, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetWiFiSwitch (ConnID, isOpen);
 			return __ret;
 		}
 
@@ -342,8 +342,8 @@ namespace Com.Quaderia {
 		static int n_Stop_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ConnID)
 		{
 			global::Com.Quaderia.ReaderConfig __this = global::Java.Lang.Object.GetObject<global::Com.Quaderia.ReaderConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.Stop (p0);
+			string ConnID = JNIEnv.GetString (native_ConnID, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Stop (ConnID);
 			return __ret;
 		}
 
