@@ -15,7 +15,7 @@ namespace RaldaTec.Tests
         [Fact]
         public async Task SignInLandsOnHomeWithCatalogsLoaded()
         {
-            await TestApp.Launch();
+            await TestApp.Launch(prepare: server => server.Users[0].UserNetworkID = 4);
             await TestApp.SignIn("nurse", "nurse123");
 
             await TestApp.Showing<HomePage>();
@@ -24,6 +24,7 @@ namespace RaldaTec.Tests
             var catalogs = await TestApp.WaitFor(() => Memory.Main.Catalogs, "catalogs");
             Assert.Contains("CAT-100", catalogs);
             Assert.Equal(1, Memory.Main.user.UserID);
+            Assert.Equal(4, Memory.Main.user.userNetworkID);
         }
 
         [Fact]

@@ -149,6 +149,13 @@ namespace RaldaTec.Tests
             await TestApp.Pick("Picker_hospital", "General Hospital");
             await TestApp.Pick("Picker_warehouse", "Surgery Store");
             await TestApp.Type("Entry_bin", "7");
+            // A save the server refuses keeps the page and its photo for the next try.
+            lock (TestApp.Server.Sync) TestApp.Server.Users[0].CanSaveCard = false;
+            await TestApp.Click(TextFields.Restock_EditBin_Button_save);
+            await TestApp.Click(TextFields.Restock_EditBin_MessageSave_rightButton);
+            await Info(TextFields.Restock_EditBin_MessageSave_failed);
+            await TestApp.Showing<EditBinPage>();
+            lock (TestApp.Server.Sync) TestApp.Server.Users[0].CanSaveCard = true;
             await TestApp.Click(TextFields.Restock_EditBin_Button_save);
             await TestApp.Click(TextFields.Restock_EditBin_MessageSave_rightButton);
 

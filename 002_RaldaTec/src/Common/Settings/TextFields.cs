@@ -330,6 +330,7 @@ namespace RaldaTec.Common.Settings
         public static string Restock_EditBin_MessageSave_text = "Do you want to proceed?";
         public static string Restock_EditBin_MessageSave_leftButton = "NO";
         public static string Restock_EditBin_MessageSave_rightButton = "YES";
+        public static string Restock_EditBin_MessageSave_failed = "Failed to save the bin";
 
         // Restock - ImageChoose page
         public static string Restock_ImageChoose_ColorFrame_photo = "Take photo";

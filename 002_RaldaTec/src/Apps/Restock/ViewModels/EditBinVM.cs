@@ -430,9 +430,10 @@ namespace RaldaTec.Apps.Restock.ViewModels
 
         /// <summary>
         /// Copies the edit fields onto the shared card. Product, warehouse and hospital are only
-        /// changed when one is selected, so an empty picker keeps the stored value.
+        /// changed when one is selected, so an empty picker keeps the stored value. False when the
+        /// card or its image was not saved.
         /// </summary>
-        public void SaveChanges()
+        public async Task<bool> SaveChanges()
         {
             try
             {
@@ -466,35 +467,42 @@ namespace RaldaTec.Apps.Restock.ViewModels
                 // if it shows the same picture.
                 if (Product_image != CardData.CardImage)
                 {
-                    CardData.CardImage = Product_image;
                     save_image = true;
                 }
 
-                // Not awaited, so an upload failure never reaches the catch above, and the page
-                // may close before the server replies.
-                SaveChangesAsync(save_image);
+                return await SaveChangesAsync(save_image);
             }
             catch
             {
+                return false;
             }           
         }
 
-        private async Task SaveChangesAsync(bool save_image)
+        private async Task<bool> SaveChangesAsync(bool save_image)
         {
-            // A new card gets its server ID back from this call; zero or less leaves the local ID
-            // as it is.
+            // The card's server ID comes back from this call; zero or less means it was not saved.
             int id = await WebRestock.AddUpdateRestockCard(CardData.TagID, CardData.StockCard);
 
             if (id > 0)
             {
                 CardData.StockCard.ID = id;
             }
+            else
+            {
+                return false;
+            }
             if (save_image)
             {
                 // The image is stored under the product item, not the card, so it is shared by
-                // every card using that item.
-                await WebRestock.AddUpdateImage(CardData.StockCard.ManufacturerItem, CardData.CardImage);
+                // every card using that item. It becomes the card's image once it is stored, so a
+                // failed upload is sent again at the next save.
+                if (!await WebRestock.AddUpdateImage(CardData.StockCard.ManufacturerItem, Product_image))
+                {
+                    return false;
+                }
+                CardData.CardImage = Product_image;
             }
+            return true;
         }
         #endregion
     }

@@ -65,7 +65,11 @@ namespace RaldaTec.Apps.Restock.Views
                 return;
             }
             
-            vm.SaveChanges();
+            if(!await vm.SaveChanges())
+            {
+                PopupNavigation.Instance.PushAsync(new InfoPopup(TextFields.Restock_EditBin_MessageSave_failed, false), true);
+                return;
+            }
 
             // Calibration is pushed on top of this page and the method returns early, so the stack
             // is not trimmed and no BinPage is inserted.

@@ -25,9 +25,6 @@ namespace RaldaTec.Common.WebAPI.DataObjects
         public string TimeFormatwSeconds { get; set; }
         public int KnowledgeType { get; set; }
         public int UserDistID { get; set; }
-        /// <summary>
-        /// Only this class can set this value, so a caller cannot assign it.
-        /// </summary>
-        public int userNetworkID { get; private set; }
+        public int userNetworkID { get; set; }
     }
 }
